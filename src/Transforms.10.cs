@@ -1,8 +1,6 @@
 using System;
 using Microsoft.Dss.Core.Attributes;
-using Microsoft.Dss.Core.DsspHttp;
 using Microsoft.Dss.Core.Transforms;
-using W3C.Soap;
 
 namespace Dss.Transforms.TransformCS
 {

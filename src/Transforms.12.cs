@@ -1,8 +1,6 @@
 namespace Dss.Transforms.TransformCS
 {
     using System;
-    using soap = Microsoft.Dss.Core.DsspHttp;
-    using dss = Microsoft.Dss.Core.DsspHttpUtilities;
     using proxy = Microsoft.Robotics.PhysicalModel.Proxy;
     using proxysim = Microsoft.Robotics.Simulation.Proxy;
     using pm = Microsoft.Robotics.PhysicalModel;

@@ -4,10 +4,6 @@ namespace Dss.Transforms.TransformCS
 	using Microsoft.Robotics.Simulation.Physics;
     using Microsoft.Robotics.Simulation.Physics.Proxy;
     using Microsoft.Dss.Core.Transforms;
-    using Microsoft.Dss.Core.DsspHttp;
-    using Microsoft.Dss.Core.DsspHttpUtilities;
-    using xTransforms=CS.Rescue.LibW.Transform;
-    using xProxy=CS.Rescue.LibW.Proxy;
 
     public partial class Transforms : TransformBase
     {

@@ -1,4 +1,3 @@
-using dsspp = Microsoft.Dss.ServiceModel.Dssp;
 namespace Dss.Transforms.TransformCS
 {
     using System;

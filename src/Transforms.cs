@@ -1,6 +1,5 @@
 using Microsoft.Dss.Core.Transforms;
-using Microsoft.Dss.Core.DsspHttp;
-using ZALVETIA.Rescue.Lib.Proxy;
+using CS.Rescue.Lib.Proxy;
 using Shape = Microsoft.Robotics.Simulation.Physics.Proxy.Shape;
 
 
@@ -13,9 +12,9 @@ namespace Dss.Transforms.TransformCS
 		/// callers.
 		/// </summary>
 		private static CSRescueLibState _cachedInstance0;
-		private static global::ZALVETIA.Rescue.Lib.CSRescueLibState _cachedInstance;
-		private static global::ZALVETIA.Rescue.Lib.Proxy.FieldInfo _cachedInstance2;
-		private static global::ZALVETIA.Rescue.Lib.FieldInfo _cachedInstance1;
+		private static global::CS.Rescue.Lib.CSRescueLibState _cachedInstance;
+		private static global::CS.Rescue.Lib.Proxy.FieldInfo _cachedInstance2;
+		private static global::CS.Rescue.Lib.FieldInfo _cachedInstance1;
 		private static Shape _cachedInstance4;
 		private static global::Microsoft.Robotics.Simulation.Physics.Shape _cachedInstance3;
 
@@ -26,9 +25,9 @@ namespace Dss.Transforms.TransformCS
 		static Transforms()
 		{
 			_cachedInstance0 = new CSRescueLibState();
-			_cachedInstance = new global::ZALVETIA.Rescue.Lib.CSRescueLibState();
-			_cachedInstance2 = new global::ZALVETIA.Rescue.Lib.Proxy.FieldInfo();
-			_cachedInstance1 = new global::ZALVETIA.Rescue.Lib.FieldInfo();
+			_cachedInstance = new global::CS.Rescue.Lib.CSRescueLibState();
+			_cachedInstance2 = new global::CS.Rescue.Lib.Proxy.FieldInfo();
+			_cachedInstance1 = new global::CS.Rescue.Lib.FieldInfo();
 			_cachedInstance4 = new Shape();
 			_cachedInstance3 = new global::Microsoft.Robotics.Simulation.Physics.Shape();
 			Register();

@@ -6,7 +6,6 @@ using Microsoft.Robotics.Simulation.Engine;
 using Microsoft.Robotics.Simulation.Physics;
 using System;
 using System.Collections.Generic;
-using W3C.Soap;
 
 
 namespace Dss.Transforms.TransformCS

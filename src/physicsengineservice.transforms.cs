@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Dss.Core.DsspHttp;
 using Microsoft.Dss.Core.Transforms;
 using Microsoft.Robotics.Simulation.Physics;
 using simpe = Microsoft.Robotics.Simulation.Physics;
