@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using Microsoft.Dss.Core.Transforms;
 using Xunit;
 
@@ -41,7 +42,7 @@ namespace Tests
                 : type.Namespace + ".Proxy." + type.Name;
         }
 
-        private static int next = 1;
+        private static int next;
 
         /// <summary>
         /// A value with distinct, non-default contents in every member, nested objects included;
@@ -49,11 +50,11 @@ namespace Tests
         /// </summary>
         public static object Filled(Type type)
         {
-            if (type == typeof(string)) return "text" + next++;
-            if (type == typeof(int)) return next++;
-            if (type == typeof(float)) return next++ + 0.25f;
+            if (type == typeof(string)) return "text" + Interlocked.Increment(ref next);
+            if (type == typeof(int)) return Interlocked.Increment(ref next);
+            if (type == typeof(float)) return Interlocked.Increment(ref next) + 0.25f;
             if (type == typeof(bool)) return true;
-            if (type.IsEnum) return Enum.ToObject(type, next++);
+            if (type.IsEnum) return Enum.ToObject(type, Interlocked.Increment(ref next));
             if (type.IsArray)
             {
                 Array array = Array.CreateInstance(type.GetElementType(), 2);
