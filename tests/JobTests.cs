@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>One test for each job of ../shared/JOBS.md, run as the host runs it.</summary>
+    /// <summary>One test for each job, run as the host runs it.</summary>
     public class JobTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The rules that the converters follow (../shared/JOBS.md), over every message type.</summary>
+    /// <summary>The rules that the converters follow, over every message type.</summary>
     public class RuleTests
     {
         public static TheoryData<Type> MessageTypes()
