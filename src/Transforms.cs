@@ -11,12 +11,12 @@ namespace Dss.Transforms.TransformCS
 		/// One ready instance per type, paired service and proxy, created once and shared by all
 		/// callers.
 		/// </summary>
-		private static CSRescueLibState _cachedInstance0;
-		private static global::CS.Rescue.Lib.CSRescueLibState _cachedInstance;
-		private static global::CS.Rescue.Lib.Proxy.FieldInfo _cachedInstance2;
-		private static global::CS.Rescue.Lib.FieldInfo _cachedInstance1;
-		private static Shape _cachedInstance4;
-		private static global::Microsoft.Robotics.Simulation.Physics.Shape _cachedInstance3;
+		private static CSRescueLibState _cachedProxyState;
+		private static global::CS.Rescue.Lib.CSRescueLibState _cachedState;
+		private static global::CS.Rescue.Lib.Proxy.FieldInfo _cachedProxyFieldInfo;
+		private static global::CS.Rescue.Lib.FieldInfo _cachedFieldInfo;
+		private static Shape _cachedProxyShape;
+		private static global::Microsoft.Robotics.Simulation.Physics.Shape _cachedShape;
 
 		/// <summary>
 		/// Runs once per AppDomain before any static member is used, so the cached instances exist
@@ -24,12 +24,12 @@ namespace Dss.Transforms.TransformCS
 		/// </summary>
 		static Transforms()
 		{
-			_cachedInstance0 = new CSRescueLibState();
-			_cachedInstance = new global::CS.Rescue.Lib.CSRescueLibState();
-			_cachedInstance2 = new global::CS.Rescue.Lib.Proxy.FieldInfo();
-			_cachedInstance1 = new global::CS.Rescue.Lib.FieldInfo();
-			_cachedInstance4 = new Shape();
-			_cachedInstance3 = new global::Microsoft.Robotics.Simulation.Physics.Shape();
+			_cachedProxyState = new CSRescueLibState();
+			_cachedState = new global::CS.Rescue.Lib.CSRescueLibState();
+			_cachedProxyFieldInfo = new global::CS.Rescue.Lib.Proxy.FieldInfo();
+			_cachedFieldInfo = new global::CS.Rescue.Lib.FieldInfo();
+			_cachedProxyShape = new Shape();
+			_cachedShape = new global::Microsoft.Robotics.Simulation.Physics.Shape();
 			Register();
 		}
 	}

@@ -13,41 +13,41 @@ namespace Dss.Transforms.TransformCS
     public partial class Transforms : TransformBase
     {
         /// <summary>
-        /// The argument is never read. Every call returns _cachedInstance, so all callers share one
+        /// The argument is never read. Every call returns _cachedState, so all callers share one
         /// object and a change made through one result shows up in every other.
         /// </summary>
         public static object CS_Rescue_Lib_Proxy_CSRescueLibState_TO_CS_Rescue_Lib_CSRescueLibState(object transformFrom)
         {
-            return _cachedInstance;
+            return _cachedState;
         }
 
 
         /// <summary>
-        /// The argument is never read. The same _cachedInstance0 object is returned on every call,
+        /// The argument is never read. The same _cachedProxyState object is returned on every call,
         /// whatever is passed in.
         /// </summary>
         public static object CS_Rescue_Lib_CSRescueLibState_TO_CS_Rescue_Lib_Proxy_CSRescueLibState(object transformFrom)
         {
-            return _cachedInstance0;
+            return _cachedProxyState;
         }
 
 
         /// <summary>
-        /// The argument is never read. Every call returns the shared _cachedInstance1, not a
+        /// The argument is never read. Every call returns the shared _cachedFieldInfo, not a
         /// conversion of the input.
         /// </summary>
         public static object CS_Rescue_Lib_Proxy_FieldInfo_TO_CS_Rescue_Lib_FieldInfo(object transformFrom)
         {
-            return _cachedInstance1;
+            return _cachedFieldInfo;
         }
 
 
         /// <summary>
-        /// The argument is never read. Every call returns the shared _cachedInstance2.
+        /// The argument is never read. Every call returns the shared _cachedProxyFieldInfo.
         /// </summary>
         public static object CS_Rescue_Lib_FieldInfo_TO_CS_Rescue_Lib_Proxy_FieldInfo(object transformFrom)
         {
-            return _cachedInstance2;
+            return _cachedProxyFieldInfo;
         }
 
 

@@ -85,12 +85,12 @@ namespace Dss.Transforms.TransformCS
 
         public static object Microsoft_Robotics_Simulation_Physics_Proxy_Shape_TO_Microsoft_Robotics_Simulation_Physics_Proxy_Shape(object transformFrom)
         {
-            return _cachedInstance3;
+            return _cachedShape;
         }
         
         public static object Microsoft_Robotics_Simulation_Physics_Proxy_Shape_TO_Microsoft_Robotics_Simulation_Physics_Proxy_Shape0(object transformFrom)
         {
-            return _cachedInstance4;
+            return _cachedProxyShape;
         }
         #endregion
 
