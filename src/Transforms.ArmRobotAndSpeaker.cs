@@ -250,13 +250,13 @@ namespace Dss.Transforms.TransformCS
 								{
 									// The element starts as null, so a null source shape adds a
 									// null entry. That keeps indexes aligned with the source list.
-									global::Microsoft.Robotics.Simulation.Physics.Proxy.BoxShape eltchassisShapes = null;
-									global::Microsoft.Robotics.Simulation.Physics.BoxShape elttchassisShapes = tmpchassisShapes[chsN];
-									if (elttchassisShapes != null) 
+									global::Microsoft.Robotics.Simulation.Physics.Proxy.BoxShape proxyChassisShape = null;
+									global::Microsoft.Robotics.Simulation.Physics.BoxShape chassisShape = tmpchassisShapes[chsN];
+									if (chassisShape != null) 
 									{
-										eltchassisShapes = ((global::Microsoft.Robotics.Simulation.Physics.Proxy.BoxShape)Microsoft_Robotics_Simulation_Physics_Proxy_BoxShape_TO_Microsoft_Robotics_Simulation_Physics_Proxy_BoxShape0(elttchassisShapes));
+										proxyChassisShape = ((global::Microsoft.Robotics.Simulation.Physics.Proxy.BoxShape)Microsoft_Robotics_Simulation_Physics_Proxy_BoxShape_TO_Microsoft_Robotics_Simulation_Physics_Proxy_BoxShape0(chassisShape));
 									}
-									tmpchassisShapesArray.Add(eltchassisShapes);
+									tmpchassisShapesArray.Add(proxyChassisShape);
 								}
 								((global::CS.Rescue.Lib.Proxy.DIY_WheelRobot_Entity)@return).chassisShapes = tmpchassisShapesArray;
 							}

@@ -17,50 +17,50 @@ namespace Dss.Transforms.TransformCS
         /// </summary>
         public static object Microsoft_Robotics_Simulation_Physics_Proxy_BoxShapeProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_BoxShapeProperties0(object transformFrom)
         {
-            Microsoft.Robotics.Simulation.Physics.Proxy.BoxShapeProperties myBoxShape = new Microsoft.Robotics.Simulation.Physics.Proxy.BoxShapeProperties();
+            Microsoft.Robotics.Simulation.Physics.Proxy.BoxShapeProperties myBoxShapeProperties = new Microsoft.Robotics.Simulation.Physics.Proxy.BoxShapeProperties();
             Microsoft.Robotics.Simulation.Physics.BoxShapeProperties myOriginalShapeProperties
                 = (Microsoft.Robotics.Simulation.Physics.BoxShapeProperties)transformFrom;
 
-            myBoxShape.Name = myOriginalShapeProperties.Name;
-            myBoxShape.ShapeId = myOriginalShapeProperties.ShapeId;
+            myBoxShapeProperties.Name = myOriginalShapeProperties.Name;
+            myBoxShapeProperties.ShapeId = myOriginalShapeProperties.ShapeId;
             Microsoft.Robotics.PhysicalModel.Vector3 dimensions = myOriginalShapeProperties.Dimensions;
             // Dimensions, LocalPose and DiffuseColor are converted without a null check. The
             // Vector3 converter builds a new proxy vector each time, so the proxy never shares
             // this vector with the engine shape.
-            myBoxShape.Dimensions = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3)Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(dimensions);
-            myBoxShape.Radius = myOriginalShapeProperties.Radius;
+            myBoxShapeProperties.Dimensions = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3)Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(dimensions);
+            myBoxShapeProperties.Radius = myOriginalShapeProperties.Radius;
             Microsoft.Robotics.Simulation.Physics.MaterialProperties material = myOriginalShapeProperties.Material;
             // There is no else branch here. When the engine material is null, the proxy's Material
             // keeps the value set by its constructor. The same applies to MassDensity, Advanced
             // and ContactFilter below.
             if (material != null)
             {
-                myBoxShape.Material = (PhysicsProxy.MaterialProperties)Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties0(material);
+                myBoxShapeProperties.Material = (PhysicsProxy.MaterialProperties)Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties0(material);
             }
             Microsoft.Robotics.Simulation.Physics.MassDensity massDensity = myOriginalShapeProperties.MassDensity;
             if (massDensity != null)
             {
-                myBoxShape.MassDensity = (PhysicsProxy.MassDensity)Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity0(massDensity);
+                myBoxShapeProperties.MassDensity = (PhysicsProxy.MassDensity)Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity0(massDensity);
             }
             Microsoft.Robotics.Simulation.Physics.ShapeAdvancedProperties advanced = myOriginalShapeProperties.Advanced;
             if (advanced != null)
             {
-                myBoxShape.Advanced = (PhysicsProxy.ShapeAdvancedProperties)Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties0(advanced);
+                myBoxShapeProperties.Advanced = (PhysicsProxy.ShapeAdvancedProperties)Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties0(advanced);
             }
             Microsoft.Robotics.PhysicalModel.Pose localPose = myOriginalShapeProperties.LocalPose;
-            myBoxShape.LocalPose = (Microsoft.Robotics.PhysicalModel.Proxy.Pose)Microsoft_Robotics_PhysicalModel_Proxy_Pose_TO_Microsoft_Robotics_PhysicalModel_Proxy_Pose0(localPose);
+            myBoxShapeProperties.LocalPose = (Microsoft.Robotics.PhysicalModel.Proxy.Pose)Microsoft_Robotics_PhysicalModel_Proxy_Pose_TO_Microsoft_Robotics_PhysicalModel_Proxy_Pose0(localPose);
             // TextureFileName is copied by reference. Strings are immutable, so sharing it is
             // harmless.
-            myBoxShape.TextureFileName = myOriginalShapeProperties.TextureFileName;
+            myBoxShapeProperties.TextureFileName = myOriginalShapeProperties.TextureFileName;
             Microsoft.Robotics.PhysicalModel.Vector4 diffuseColor = myOriginalShapeProperties.DiffuseColor;
-            myBoxShape.DiffuseColor = (Microsoft.Robotics.PhysicalModel.Proxy.Vector4)Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector40(diffuseColor);
-            myBoxShape.EnableContactNotifications = myOriginalShapeProperties.EnableContactNotifications;
+            myBoxShapeProperties.DiffuseColor = (Microsoft.Robotics.PhysicalModel.Proxy.Vector4)Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector40(diffuseColor);
+            myBoxShapeProperties.EnableContactNotifications = myOriginalShapeProperties.EnableContactNotifications;
             Microsoft.Robotics.Simulation.Physics.ContactNotificationFilter contactFilter = myOriginalShapeProperties.ContactFilter;
             if (contactFilter != null)
             {
-                myBoxShape.ContactFilter = (PhysicsProxy.ContactNotificationFilter)Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter0(contactFilter);
+                myBoxShapeProperties.ContactFilter = (PhysicsProxy.ContactNotificationFilter)Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter0(contactFilter);
             }
-            return myBoxShape;
+            return myBoxShapeProperties;
         } 
         /// <summary>
         /// Reads a proxy ShapeProperties and builds a new engine ShapeProperties. Each nested
@@ -128,43 +128,43 @@ namespace Dss.Transforms.TransformCS
         /// </summary>
         public static object Microsoft_Robotics_Simulation_Physics_Proxy_ShapeProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ShapeProperties0(object transformFrom)
         {
-            Microsoft.Robotics.Simulation.Physics.Proxy.ShapeProperties myPhyscisProxy
+            Microsoft.Robotics.Simulation.Physics.Proxy.ShapeProperties myPhysicsProxy
                 = new Microsoft.Robotics.Simulation.Physics.Proxy.ShapeProperties( );
             Microsoft.Robotics.Simulation.Physics.ShapeProperties myPhysicsOriginal
                 = (Microsoft.Robotics.Simulation.Physics.ShapeProperties)transformFrom;
 
-            myPhyscisProxy.Name = myPhysicsOriginal.Name;
-            myPhyscisProxy.ShapeId = myPhysicsOriginal.ShapeId;
+            myPhysicsProxy.Name = myPhysicsOriginal.Name;
+            myPhysicsProxy.ShapeId = myPhysicsOriginal.ShapeId;
             Microsoft.Robotics.PhysicalModel.Vector3 dimensions = myPhysicsOriginal.Dimensions;
-            myPhyscisProxy.Dimensions = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3)Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(dimensions);
-            myPhyscisProxy.Radius = myPhysicsOriginal.Radius;
+            myPhysicsProxy.Dimensions = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3)Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(dimensions);
+            myPhysicsProxy.Radius = myPhysicsOriginal.Radius;
             Microsoft.Robotics.Simulation.Physics.MaterialProperties material = myPhysicsOriginal.Material;
             if (material != null)
             {
-                myPhyscisProxy.Material = (PhysicsProxy.MaterialProperties)Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties0(material);
+                myPhysicsProxy.Material = (PhysicsProxy.MaterialProperties)Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties0(material);
             }
             Microsoft.Robotics.Simulation.Physics.MassDensity massDensity = myPhysicsOriginal.MassDensity;
             if (massDensity != null)
             {
-                myPhyscisProxy.MassDensity = (PhysicsProxy.MassDensity)Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity0(massDensity);
+                myPhysicsProxy.MassDensity = (PhysicsProxy.MassDensity)Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity0(massDensity);
             }
             Microsoft.Robotics.Simulation.Physics.ShapeAdvancedProperties advanced = myPhysicsOriginal.Advanced;
             if (advanced != null)
             {
-                myPhyscisProxy.Advanced = (PhysicsProxy.ShapeAdvancedProperties)Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties0(advanced);
+                myPhysicsProxy.Advanced = (PhysicsProxy.ShapeAdvancedProperties)Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties0(advanced);
             }
             Microsoft.Robotics.PhysicalModel.Pose localPose = myPhysicsOriginal.LocalPose;
-            myPhyscisProxy.LocalPose = (Microsoft.Robotics.PhysicalModel.Proxy.Pose)Microsoft_Robotics_PhysicalModel_Proxy_Pose_TO_Microsoft_Robotics_PhysicalModel_Proxy_Pose0(localPose);
-            myPhyscisProxy.TextureFileName = myPhysicsOriginal.TextureFileName;
+            myPhysicsProxy.LocalPose = (Microsoft.Robotics.PhysicalModel.Proxy.Pose)Microsoft_Robotics_PhysicalModel_Proxy_Pose_TO_Microsoft_Robotics_PhysicalModel_Proxy_Pose0(localPose);
+            myPhysicsProxy.TextureFileName = myPhysicsOriginal.TextureFileName;
             Microsoft.Robotics.PhysicalModel.Vector4 diffuseColor = myPhysicsOriginal.DiffuseColor;
-            myPhyscisProxy.DiffuseColor = (Microsoft.Robotics.PhysicalModel.Proxy.Vector4)Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector40(diffuseColor);
-            myPhyscisProxy.EnableContactNotifications = myPhysicsOriginal.EnableContactNotifications;
+            myPhysicsProxy.DiffuseColor = (Microsoft.Robotics.PhysicalModel.Proxy.Vector4)Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector40(diffuseColor);
+            myPhysicsProxy.EnableContactNotifications = myPhysicsOriginal.EnableContactNotifications;
             Microsoft.Robotics.Simulation.Physics.ContactNotificationFilter contactFilter = myPhysicsOriginal.ContactFilter;
             if (contactFilter != null)
             {
-                myPhyscisProxy.ContactFilter = (PhysicsProxy.ContactNotificationFilter)Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter0(contactFilter);
+                myPhysicsProxy.ContactFilter = (PhysicsProxy.ContactNotificationFilter)Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter0(contactFilter);
             }
-            return myPhyscisProxy;
+            return myPhysicsProxy;
         }
         /// <summary>
         /// Copies X, Y and Z from a proxy Vector3 into a new engine Vector3. Every Vector3 in this
@@ -283,21 +283,21 @@ namespace Dss.Transforms.TransformCS
                 // dropped, so the new list has the same count and each entry keeps its index. For
                 // example, a source of [a, null, b] gives [a', null, b'] with Count 3. The
                 // capacity is set to the source count up front.
-                int i = myMaterialProxy.Optical.Count;
+                int count = myMaterialProxy.Optical.Count;
                 List<Microsoft.Robotics.Simulation.Physics.MaterialOpticalProperties> newOptical
-                    = new List<Microsoft.Robotics.Simulation.Physics.MaterialOpticalProperties>(i);
-                for (int x = 0; x < i; x++)
+                    = new List<Microsoft.Robotics.Simulation.Physics.MaterialOpticalProperties>(count);
+                for (int i = 0; i < count; i++)
                 {
-                    Microsoft.Robotics.Simulation.Physics.MaterialOpticalProperties myM = null;
-                    if (myMaterialProxy.Optical[x] != null)
+                    Microsoft.Robotics.Simulation.Physics.MaterialOpticalProperties newOpticalItem = null;
+                    if (myMaterialProxy.Optical[i] != null)
                     {
-                        myM = (Microsoft.Robotics.Simulation.Physics.MaterialOpticalProperties)Microsoft_Robotics_Simulation_Physics_Proxy_MaterialOpticalProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialOpticalProperties(myMaterialProxy.Optical[x]);
+                        newOpticalItem = (Microsoft.Robotics.Simulation.Physics.MaterialOpticalProperties)Microsoft_Robotics_Simulation_Physics_Proxy_MaterialOpticalProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialOpticalProperties(myMaterialProxy.Optical[i]);
                     }
                     else
                     {
-                        myM = null;
+                        newOpticalItem = null;
                     }
-                    newOptical.Add(myM);
+                    newOptical.Add(newOpticalItem);
                 }
                 // The engine material gets a new list, so later changes to the proxy list are not
                 // seen through it. The optical items themselves are also new objects.
@@ -343,13 +343,13 @@ namespace Dss.Transforms.TransformCS
                 // is assigned, and the proxy's Optical stays as its constructor left it.
                 for (int i = 0; i < count; i++)
                 {
-                    Microsoft.Robotics.Simulation.Physics.Proxy.MaterialOpticalProperties myM = null;
+                    Microsoft.Robotics.Simulation.Physics.Proxy.MaterialOpticalProperties newOpticalItem = null;
                     Microsoft.Robotics.Simulation.Physics.MaterialOpticalProperties opticalItem = optical[i];
                     if (opticalItem != null)
                     {
-                        myM = (Microsoft.Robotics.Simulation.Physics.Proxy.MaterialOpticalProperties)Microsoft_Robotics_Simulation_Physics_Proxy_MaterialOpticalProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialOpticalProperties0(opticalItem);
+                        newOpticalItem = (Microsoft.Robotics.Simulation.Physics.Proxy.MaterialOpticalProperties)Microsoft_Robotics_Simulation_Physics_Proxy_MaterialOpticalProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialOpticalProperties0(opticalItem);
                     }
-                    newOptical.Add(myM);
+                    newOptical.Add(newOpticalItem);
                 }
                 myMaterialProxy.Optical = newOptical;
             }

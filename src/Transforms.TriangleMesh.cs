@@ -64,8 +64,8 @@ namespace Dss.Transforms.TransformCS
           // A new list sized to the source count is filled, instead of the reference being copied,
           // so later adds or removals on either entity do not show in the other. An empty source
           // list gives an empty list, not null.
-          int childCount = transformData.EmbeddedResourceAssemblies.Count;
-          List<String> embeddedResourceAssemblies = new List<String>(childCount);
+          int count = transformData.EmbeddedResourceAssemblies.Count;
+          List<String> embeddedResourceAssemblies = new List<String>(count);
           embeddedResourceAssemblies.AddRange(transformData.EmbeddedResourceAssemblies);
           transformTo.EmbeddedResourceAssemblies = embeddedResourceAssemblies;
         }
@@ -147,14 +147,14 @@ namespace Dss.Transforms.TransformCS
       // Same list handling as the forward direction: the proxy gets its own list holding the same
       // strings. A null source list leaves the proxy member untouched.
       List<String> tempEmbeddedResourceAssemblies = transformData.EmbeddedResourceAssemblies;
-      int count9;
-      List<String> list9;
+      int count;
+      List<String> list;
       if (tempEmbeddedResourceAssemblies != null)
       {
-        count9 = tempEmbeddedResourceAssemblies.Count;
-        list9 = new List<String>(count9);
-        list9.AddRange(tempEmbeddedResourceAssemblies);
-        transformTo.EmbeddedResourceAssemblies = list9;
+        count = tempEmbeddedResourceAssemblies.Count;
+        list = new List<String>(count);
+        list.AddRange(tempEmbeddedResourceAssemblies);
+        transformTo.EmbeddedResourceAssemblies = list;
       }
 
       

@@ -70,7 +70,7 @@ namespace Dss.Transforms.TransformCS
                 int _count_BoxShapes = tInstance.BoxShapes.Count;
                 // The capacity is set to the source count, so the list is sized once for a loop
                 // that adds exactly that many entries.
-                List<Microsoft.Robotics.Simulation.Physics.BoxShape> tLirstBoxShapes = new List<Microsoft.Robotics.Simulation.Physics.BoxShape>(_count_BoxShapes);
+                List<Microsoft.Robotics.Simulation.Physics.BoxShape> tListBoxShapes = new List<Microsoft.Robotics.Simulation.Physics.BoxShape>(_count_BoxShapes);
                 for (int i = 0; i < _count_BoxShapes; i++)
                 {
                     Microsoft.Robotics.Simulation.Physics.BoxShape _element = null;
@@ -84,9 +84,9 @@ namespace Dss.Transforms.TransformCS
                     {
                         _element = null;
                     }
-                    tLirstBoxShapes.Add(_element);
+                    tListBoxShapes.Add(_element);
                 }
-                tResult.BoxShapes = tLirstBoxShapes;
+                tResult.BoxShapes = tListBoxShapes;
             }
             else
             {
@@ -95,7 +95,7 @@ namespace Dss.Transforms.TransformCS
             if (tInstance.SphereShapes != null)
             {
                 int _count_SphereShapes = tInstance.SphereShapes.Count;
-                List<Microsoft.Robotics.Simulation.Physics.SphereShape> tLirstSphereShapes = new List<Microsoft.Robotics.Simulation.Physics.SphereShape>(_count_SphereShapes);
+                List<Microsoft.Robotics.Simulation.Physics.SphereShape> tListSphereShapes = new List<Microsoft.Robotics.Simulation.Physics.SphereShape>(_count_SphereShapes);
                 for (int i = 0; i < _count_SphereShapes; i++)
                 {
                     Microsoft.Robotics.Simulation.Physics.SphereShape _element = null;
@@ -107,9 +107,9 @@ namespace Dss.Transforms.TransformCS
                     {
                         _element = null;
                     }
-                    tLirstSphereShapes.Add(_element);
+                    tListSphereShapes.Add(_element);
                 }
-                tResult.SphereShapes = tLirstSphereShapes;
+                tResult.SphereShapes = tListSphereShapes;
             }
             else
             {
@@ -134,9 +134,9 @@ namespace Dss.Transforms.TransformCS
             if (tInstance.EmbeddedResourceAssemblies != null)
             {
                 int _count_EmbeddedResourceAssemblies = tInstance.EmbeddedResourceAssemblies.Count;
-                List<string> tLirstEmbeddedResourceAssemblies = new List<string>(_count_EmbeddedResourceAssemblies);
-                tLirstEmbeddedResourceAssemblies.AddRange(tInstance.EmbeddedResourceAssemblies);
-                tResult.EmbeddedResourceAssemblies = tLirstEmbeddedResourceAssemblies;
+                List<string> tListEmbeddedResourceAssemblies = new List<string>(_count_EmbeddedResourceAssemblies);
+                tListEmbeddedResourceAssemblies.AddRange(tInstance.EmbeddedResourceAssemblies);
+                tResult.EmbeddedResourceAssemblies = tListEmbeddedResourceAssemblies;
             }
             else
             {
@@ -278,16 +278,16 @@ namespace Dss.Transforms.TransformCS
             if (tInstance.RedA_FoundGems != null)
             {
                 int _count_RedA_FoundGems = tInstance.RedA_FoundGems.Count;
-                List<CS.Rescue.Lib.GemType> tLirstRedA_FoundGems = new List<CS.Rescue.Lib.GemType>(_count_RedA_FoundGems);
+                List<CS.Rescue.Lib.GemType> tListRedA_FoundGems = new List<CS.Rescue.Lib.GemType>(_count_RedA_FoundGems);
                 for (int i = 0; i < _count_RedA_FoundGems; i++)
                 {
                     // The default value is overwritten at once by the cast, so it never reaches
                     // the list.
                     CS.Rescue.Lib.GemType _element = default(CS.Rescue.Lib.GemType);
                     _element = (CS.Rescue.Lib.GemType)(tInstance.RedA_FoundGems[i]);
-                    tLirstRedA_FoundGems.Add(_element);
+                    tListRedA_FoundGems.Add(_element);
                 }
-                tResult.RedA_FoundGems = tLirstRedA_FoundGems;
+                tResult.RedA_FoundGems = tListRedA_FoundGems;
             }
             else
             {
@@ -298,14 +298,14 @@ namespace Dss.Transforms.TransformCS
             if (tInstance.BlueA_FoundGems != null)
             {
                 int _count_BlueA_FoundGems = tInstance.BlueA_FoundGems.Count;
-                List<CS.Rescue.Lib.GemType> tLirstBlueA_FoundGems = new List<CS.Rescue.Lib.GemType>(_count_BlueA_FoundGems);
+                List<CS.Rescue.Lib.GemType> tListBlueA_FoundGems = new List<CS.Rescue.Lib.GemType>(_count_BlueA_FoundGems);
                 for (int i = 0; i < _count_BlueA_FoundGems; i++)
                 {
                     CS.Rescue.Lib.GemType _element = default(CS.Rescue.Lib.GemType);
                     _element = (CS.Rescue.Lib.GemType)(tInstance.BlueA_FoundGems[i]);
-                    tLirstBlueA_FoundGems.Add(_element);
+                    tListBlueA_FoundGems.Add(_element);
                 }
-                tResult.BlueA_FoundGems = tLirstBlueA_FoundGems;
+                tResult.BlueA_FoundGems = tListBlueA_FoundGems;
             }
             else
             {
@@ -332,9 +332,9 @@ namespace Dss.Transforms.TransformCS
             if (tInstance.EmbeddedResourceAssemblies != null)
             {
                 int _count_EmbeddedResourceAssemblies = tInstance.EmbeddedResourceAssemblies.Count;
-                List<string> tLirstEmbeddedResourceAssemblies = new List<string>(_count_EmbeddedResourceAssemblies);
-                tLirstEmbeddedResourceAssemblies.AddRange(tInstance.EmbeddedResourceAssemblies);
-                tResult.EmbeddedResourceAssemblies = tLirstEmbeddedResourceAssemblies;
+                List<string> tListEmbeddedResourceAssemblies = new List<string>(_count_EmbeddedResourceAssemblies);
+                tListEmbeddedResourceAssemblies.AddRange(tInstance.EmbeddedResourceAssemblies);
+                tResult.EmbeddedResourceAssemblies = tListEmbeddedResourceAssemblies;
             }
             else
             {

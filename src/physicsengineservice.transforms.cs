@@ -20,10 +20,10 @@ namespace Dss.Transforms.TransformCS
             // Every converter takes and returns object. A source of the other direction's type
             // fails on this cast with an InvalidCastException.
             simpe.ShapeAdvancedProperties fromObj = (simpe.ShapeAdvancedProperties)transformFrom;
-            Vector3 masscinetensor = fromObj.MassSpaceIntertiaTensor;
+            Vector3 massSpaceInertiaTensor = fromObj.MassSpaceIntertiaTensor;
             // The proxy and internal Vector3 are different types, so the tensor goes through the
             // Vector3 converter rather than being assigned.
-            transformTo.MassSpaceIntertiaTensor = (pmm.Proxy.Vector3)Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(masscinetensor);
+            transformTo.MassSpaceIntertiaTensor = (pmm.Proxy.Vector3)Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(massSpaceInertiaTensor);
 
             transformTo.LinearDamping = fromObj.LinearDamping;
             transformTo.AngularDamping = fromObj.AngularDamping;
