@@ -2,11 +2,8 @@ namespace Dss.Transforms.TransformCS
 {
     using Microsoft.Dss.Core.Transforms;
     using System;
-    using SM = System;
-    using CLW = CS.Rescue.Lib;
-    using CLWP = global::CS.Rescue.Lib.Proxy;
-    using CBW = CS.Rescue.Lib;
-    using CBWP = global::CS.Rescue.Lib.Proxy;
+    using RescueLib = CS.Rescue.Lib;
+    using RescueLibProxy = global::CS.Rescue.Lib.Proxy;
 
 
     public partial class Transforms
@@ -15,10 +12,10 @@ namespace Dss.Transforms.TransformCS
 		
 		public static object CS_Rescue_Lib_Proxy_DIY_WheelWithArm_RobotEntity_TO_CS_Rescue_Lib_DIY_WheelWithArm_RobotEntity(object transformFrom)
 		{
-			CLW.DIY_WheelWithArm_RobotEntity @return = new CLW.DIY_WheelWithArm_RobotEntity();
+			RescueLib.DIY_WheelWithArm_RobotEntity @return = new RescueLib.DIY_WheelWithArm_RobotEntity();
 			// The cast throws InvalidCastException if the argument is not the proxy robot type. A
 			// null argument gets as far as the first member access and fails there.
-			CLWP.DIY_WheelWithArm_RobotEntity fromObject = (CLWP.DIY_WheelWithArm_RobotEntity)transformFrom;
+			RescueLibProxy.DIY_WheelWithArm_RobotEntity fromObject = (RescueLibProxy.DIY_WheelWithArm_RobotEntity)transformFrom;
 							if ((fromObject.bComponent != null))
 							{
 								int lenbComponent = fromObject.bComponent.Length;
@@ -187,10 +184,10 @@ namespace Dss.Transforms.TransformCS
 		/// </summary>
 		public static object CS_Rescue_Lib_DIY_WheelWithArm_RobotEntity_TO_CS_Rescue_Lib_Proxy_DIY_WheelWithArm_RobotEntity(object transformFrom)
 		{
-			CLWP.DIY_WheelWithArm_RobotEntity @return = new CLWP.DIY_WheelWithArm_RobotEntity();
+			RescueLibProxy.DIY_WheelWithArm_RobotEntity @return = new RescueLibProxy.DIY_WheelWithArm_RobotEntity();
 			// The same cast rule applies as in the other direction: a wrong type throws
 			// InvalidCastException, and a null argument fails on the first member access.
-			CLW.DIY_WheelWithArm_RobotEntity fromObject = (CLW.DIY_WheelWithArm_RobotEntity)transformFrom;
+			RescueLib.DIY_WheelWithArm_RobotEntity fromObject = (RescueLib.DIY_WheelWithArm_RobotEntity)transformFrom;
 							// There is no else branch here or for the other reference members in
 							// this method. When the source value is null, the proxy field keeps
 							// whatever the new proxy object's constructor gave it, instead of
@@ -314,9 +311,9 @@ namespace Dss.Transforms.TransformCS
 		/// </summary>
 		public static object CS_Rescue_Lib_Proxy_RE_Speaker_TO_CS_Rescue_Lib_RE_Speaker(object transformFrom)
 		{
-			CLW.RE_Speaker @return = new CLW.RE_Speaker();
+			RescueLib.RE_Speaker @return = new RescueLib.RE_Speaker();
 			// A wrong argument type throws InvalidCastException here.
-			CLWP.RE_Speaker fromObject = (CLWP.RE_Speaker)transformFrom;
+			RescueLibProxy.RE_Speaker fromObject = (RescueLibProxy.RE_Speaker)transformFrom;
 							@return.nickname = fromObject.nickname; 
 							@return.Flags = ((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)fromObject).Flags; 
 							@return.ChildCount = ((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)fromObject).ChildCount; 

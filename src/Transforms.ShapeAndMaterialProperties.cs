@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using PhysicsProxy = Microsoft.Robotics.Simulation.Physics.Proxy;
-using myDss = Microsoft.Dss.Core;
 
 namespace Dss.Transforms.TransformCS
 {
     using Microsoft.Dss.Core.Transforms;
-    using transformerns = Microsoft.Dss.Core.Transforms;
 
     public partial class Transforms : TransformBase
     {

@@ -40,7 +40,7 @@ namespace Dss.Transforms.TransformCS
         /// </summary>
         public static object Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector4(object transformFrom)
         {
-            Vector4 transformTo = new Vector4();;
+            Vector4 transformTo = new Vector4();
             pmm.Proxy.Vector4 fromObj = (pmm.Proxy.Vector4)transformFrom;
             transformTo.X = fromObj.X;
             transformTo.Y = fromObj.Y;
@@ -51,7 +51,7 @@ namespace Dss.Transforms.TransformCS
 
         public static object Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector40(object transformFrom)
         {
-            pmm.Proxy.Vector4 transformTo = new pmm.Proxy.Vector4();;
+            pmm.Proxy.Vector4 transformTo = new pmm.Proxy.Vector4();
             Vector4 fromObj = (Vector4)transformFrom;
             transformTo.X = fromObj.X;
             transformTo.Y = fromObj.Y;
