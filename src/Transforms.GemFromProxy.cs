@@ -22,7 +22,7 @@ namespace Dss.Transforms.TransformCS
 if (value.TriangleMeshShape != null) {
   transformTo.TriangleMeshShape = (Microsoft.Robotics.Simulation.Physics.TriangleMeshShape) Microsoft_Robotics_Simulation_Physics_Proxy_TriangleMeshShape_TO_Microsoft_Robotics_Simulation_Physics_Proxy_TriangleMeshShape(value.TriangleMeshShape);
 } else {
-  transformTo.TriangleMeshShape = (Microsoft.Robotics.Simulation.Physics.TriangleMeshShape) null;
+  transformTo.TriangleMeshShape = null;
 }
 transformTo.MeshEntityType = value.MeshEntityType;
 transformTo.Flags = value.Flags;
@@ -30,7 +30,7 @@ transformTo.ChildCount = value.ChildCount;
 if (value.ParentJoint != null) {
   transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Joint) Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint(value.ParentJoint);
 } else {
-  transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Joint) null;
+  transformTo.ParentJoint = null;
 }
 transformTo.ReferenceFrame = value.ReferenceFrame;
 transformTo.ServiceContract = value.ServiceContract;
@@ -41,7 +41,7 @@ if (value.EmbeddedResourceAssemblies != null) {
     List<string> resultEmbeddedResourceAssembliesTemp = new List<string>(resultEmbeddedResourceAssembliesSize);
     resultEmbeddedResourceAssembliesTemp.AddRange(value.EmbeddedResourceAssemblies);transformTo.EmbeddedResourceAssemblies = resultEmbeddedResourceAssembliesTemp;
 } else {
-  transformTo.EmbeddedResourceAssemblies = (List<string>) null;
+  transformTo.EmbeddedResourceAssemblies = null;
 }
 // The three mesh vectors are converted with no null test.
 transformTo.MeshScale = (Microsoft.Robotics.PhysicalModel.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(value.MeshScale);

@@ -21,14 +21,14 @@ Microsoft.Robotics.Simulation.Physics.TriangleMeshShape __TriangleMeshShape = va
 if (__TriangleMeshShape != null) {
   // The nested converter for this direction has the trailing 0 in its name. The other direction
   // uses the name without it.
-  transformTo.TriangleMeshShape = (Microsoft.Robotics.Simulation.Physics.Proxy.TriangleMeshShape) Microsoft_Robotics_Simulation_Physics_Proxy_TriangleMeshShape_TO_Microsoft_Robotics_Simulation_Physics_Proxy_TriangleMeshShape0((Microsoft.Robotics.Simulation.Physics.TriangleMeshShape)__TriangleMeshShape);
+  transformTo.TriangleMeshShape = (Microsoft.Robotics.Simulation.Physics.Proxy.TriangleMeshShape) Microsoft_Robotics_Simulation_Physics_Proxy_TriangleMeshShape_TO_Microsoft_Robotics_Simulation_Physics_Proxy_TriangleMeshShape0(__TriangleMeshShape);
 }
 transformTo.MeshEntityType = value.MeshEntityType;
 transformTo.Flags = value.Flags;
 transformTo.ChildCount = value.ChildCount;
 Microsoft.Robotics.PhysicalModel.Joint __ParentJoint = value.ParentJoint;
 if (__ParentJoint != null) {
-  transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Proxy.Joint) Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint0((Microsoft.Robotics.PhysicalModel.Joint)__ParentJoint);
+  transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Proxy.Joint) Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint0(__ParentJoint);
 }
 transformTo.ReferenceFrame = value.ReferenceFrame;
 transformTo.ServiceContract = value.ServiceContract;
@@ -43,15 +43,15 @@ if (__EmbeddedResourceAssemblies != null) {
 }
 // The mesh vectors are always converted, with no null test.
 Microsoft.Robotics.PhysicalModel.Vector3 __MeshScale = value.MeshScale;
-transformTo.MeshScale = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30((Microsoft.Robotics.PhysicalModel.Vector3)__MeshScale);
+transformTo.MeshScale = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(__MeshScale);
 Microsoft.Robotics.PhysicalModel.Vector3 __MeshRotation = value.MeshRotation;
-transformTo.MeshRotation = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30((Microsoft.Robotics.PhysicalModel.Vector3)__MeshRotation);
+transformTo.MeshRotation = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(__MeshRotation);
 Microsoft.Robotics.PhysicalModel.Vector3 __MeshTranslation = value.MeshTranslation;
-transformTo.MeshTranslation = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30((Microsoft.Robotics.PhysicalModel.Vector3)__MeshTranslation);
+transformTo.MeshTranslation = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(__MeshTranslation);
 // If State is null, nothing is assigned and the proxy keeps its default.
 Microsoft.Robotics.Simulation.EntityState __State = value.State;
 if (__State != null) {
-  transformTo.State = (Microsoft.Robotics.Simulation.Proxy.EntityState) Microsoft_Robotics_Simulation_Proxy_EntityState_TO_Microsoft_Robotics_Simulation_Proxy_EntityState0((Microsoft.Robotics.Simulation.EntityState)__State);
+  transformTo.State = (Microsoft.Robotics.Simulation.Proxy.EntityState) Microsoft_Robotics_Simulation_Proxy_EntityState_TO_Microsoft_Robotics_Simulation_Proxy_EntityState0(__State);
 }
 			return transformTo;
 		}

@@ -78,13 +78,13 @@ namespace Dss.Transforms.TransformCS
             // Mesh scale, rotation and translation go through the Vector3 helper with no null
             // check, unlike the shape, joint and state members.
             Microsoft.Robotics.PhysicalModel.Vector3 tempMeshScale = _transformFrom.MeshScale;
-            transformTo.MeshScale = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((object)(tempMeshScale)))));
+            transformTo.MeshScale = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(tempMeshScale)));
             
             Microsoft.Robotics.PhysicalModel.Vector3 tempMeshRotation = _transformFrom.MeshRotation;
-            transformTo.MeshRotation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((object)(tempMeshRotation)))));
+            transformTo.MeshRotation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(tempMeshRotation)));
             
             Microsoft.Robotics.PhysicalModel.Vector3 tempMeshTranslation = _transformFrom.MeshTranslation;
-            transformTo.MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((object)(tempMeshTranslation)))));
+            transformTo.MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(tempMeshTranslation)));
             
             Microsoft.Robotics.Simulation.EntityState tempState = _transformFrom.State;
             if ((tempState != null))
@@ -115,7 +115,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.LaserBox = ((Microsoft.Robotics.Simulation.Physics.BoxShape)(null));
+                transformTo.LaserBox = null;
             }
             
             transformTo.Flags = _transformFrom.Flags;
@@ -128,7 +128,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.ParentJoint = ((Microsoft.Robotics.PhysicalModel.Joint)(null));
+                transformTo.ParentJoint = null;
             }
             
             transformTo.ReferenceFrame = _transformFrom.ReferenceFrame;
@@ -146,7 +146,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.EmbeddedResourceAssemblies = ((global::System.Collections.Generic.List<string>)(null));
+                transformTo.EmbeddedResourceAssemblies = null;
             }
             
             // The Vector3 fields are converted unconditionally. Whatever the helper does with its
@@ -163,7 +163,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.State = ((Microsoft.Robotics.Simulation.EntityState)(null));
+                transformTo.State = null;
             }
             
             return transformTo;
@@ -212,13 +212,13 @@ namespace Dss.Transforms.TransformCS
             }
             
             Microsoft.Robotics.PhysicalModel.Vector3 tempMeshScale = _transformFrom.MeshScale;
-            transformTo.MeshScale = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((object)(tempMeshScale)))));
+            transformTo.MeshScale = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(tempMeshScale)));
             
             Microsoft.Robotics.PhysicalModel.Vector3 tempMeshRotation = _transformFrom.MeshRotation;
-            transformTo.MeshRotation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((object)(tempMeshRotation)))));
+            transformTo.MeshRotation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(tempMeshRotation)));
             
             Microsoft.Robotics.PhysicalModel.Vector3 tempMeshTranslation = _transformFrom.MeshTranslation;
-            transformTo.MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((object)(tempMeshTranslation)))));
+            transformTo.MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(tempMeshTranslation)));
             
             Microsoft.Robotics.Simulation.EntityState tempState = _transformFrom.State;
             if ((tempState != null))
@@ -253,7 +253,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.LaserBox = ((Microsoft.Robotics.Simulation.Physics.BoxShape)(null));
+                transformTo.LaserBox = null;
             }
             
             transformTo.Flags = _transformFrom.Flags;
@@ -268,7 +268,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.ParentJoint = ((Microsoft.Robotics.PhysicalModel.Joint)(null));
+                transformTo.ParentJoint = null;
             }
             
             transformTo.ReferenceFrame = _transformFrom.ReferenceFrame;
@@ -286,7 +286,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.EmbeddedResourceAssemblies = ((global::System.Collections.Generic.List<string>)(null));
+                transformTo.EmbeddedResourceAssemblies = null;
             }
             
             transformTo.MeshScale = ((Microsoft.Robotics.PhysicalModel.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(_transformFrom.MeshScale)));
@@ -303,7 +303,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.State = ((Microsoft.Robotics.Simulation.EntityState)(null));
+                transformTo.State = null;
             }
             
             return transformTo;
@@ -325,7 +325,7 @@ namespace Dss.Transforms.TransformCS
             // RayOffset is passed as object to the engine-to-proxy Vector3 helper, like the mesh
             // vectors.
             Microsoft.Robotics.PhysicalModel.Vector3 tempRayOffset = _transformFrom.RayOffset;
-            transformTo.RayOffset = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((object)(tempRayOffset)))));
+            transformTo.RayOffset = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(tempRayOffset)));
             
             // A null LaserBox is not written, so the proxy LaserBox remains as constructed.
             Microsoft.Robotics.Simulation.Physics.BoxShape tempLaserBox = _transformFrom.LaserBox;
@@ -360,13 +360,13 @@ namespace Dss.Transforms.TransformCS
             }
             
             Microsoft.Robotics.PhysicalModel.Vector3 tempMeshScale = _transformFrom.MeshScale;
-            transformTo.MeshScale = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((object)(tempMeshScale)))));
+            transformTo.MeshScale = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(tempMeshScale)));
             
             Microsoft.Robotics.PhysicalModel.Vector3 tempMeshRotation = _transformFrom.MeshRotation;
-            transformTo.MeshRotation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((object)(tempMeshRotation)))));
+            transformTo.MeshRotation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(tempMeshRotation)));
             
             Microsoft.Robotics.PhysicalModel.Vector3 tempMeshTranslation = _transformFrom.MeshTranslation;
-            transformTo.MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((object)(tempMeshTranslation)))));
+            transformTo.MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(tempMeshTranslation)));
             
             // The state is converted only when present. Otherwise the proxy keeps its default.
             Microsoft.Robotics.Simulation.EntityState tempState = _transformFrom.State;

@@ -29,33 +29,33 @@ namespace Dss.Transforms.TransformCS
             ret.ShapeId = transformFromTyped.ShapeId;
             // Dimensions, LocalPose and DiffuseColor are passed to their converters with no null
             // test, unlike Material, MassDensity, Advanced and ContactFilter below.
-            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped = ((Microsoft.Robotics.PhysicalModel.Vector3)(transformFromTyped.Dimensions));
+            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped = transformFromTyped.Dimensions;
             ret.Dimensions = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(transformFromTransformFromFieldTyped)));
             ret.Radius = transformFromTyped.Radius;
-            Microsoft.Robotics.Simulation.Physics.MaterialProperties transformFromTransformFromFieldTyped0 = ((Microsoft.Robotics.Simulation.Physics.MaterialProperties)(transformFromTyped.Material));
+            Microsoft.Robotics.Simulation.Physics.MaterialProperties transformFromTransformFromFieldTyped0 = transformFromTyped.Material;
             // When Material is null, ret.Material is not assigned and keeps whatever the proxy
             // constructor gave it. The same applies to the other guarded fields in this method.
             if ((transformFromTransformFromFieldTyped0 != null))
             {
                 ret.Material = ((Microsoft.Robotics.Simulation.Physics.Proxy.MaterialProperties)(Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties0(transformFromTransformFromFieldTyped0)));
             }
-            Microsoft.Robotics.Simulation.Physics.MassDensity transformFromTransformFromFieldTyped1 = ((Microsoft.Robotics.Simulation.Physics.MassDensity)(transformFromTyped.MassDensity));
+            Microsoft.Robotics.Simulation.Physics.MassDensity transformFromTransformFromFieldTyped1 = transformFromTyped.MassDensity;
             if ((transformFromTransformFromFieldTyped1 != null))
             {
                 ret.MassDensity = ((Microsoft.Robotics.Simulation.Physics.Proxy.MassDensity)(Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity0(transformFromTransformFromFieldTyped1)));
             }
-            Microsoft.Robotics.Simulation.Physics.ShapeAdvancedProperties transformFromTransformFromFieldTyped2 = ((Microsoft.Robotics.Simulation.Physics.ShapeAdvancedProperties)(transformFromTyped.Advanced));
+            Microsoft.Robotics.Simulation.Physics.ShapeAdvancedProperties transformFromTransformFromFieldTyped2 = transformFromTyped.Advanced;
             if ((transformFromTransformFromFieldTyped2 != null))
             {
                 ret.Advanced = ((Microsoft.Robotics.Simulation.Physics.Proxy.ShapeAdvancedProperties)(Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties0(transformFromTransformFromFieldTyped2)));
             }
-            Microsoft.Robotics.PhysicalModel.Pose transformFromTransformFromFieldTyped3 = ((Microsoft.Robotics.PhysicalModel.Pose)(transformFromTyped.LocalPose));
+            Microsoft.Robotics.PhysicalModel.Pose transformFromTransformFromFieldTyped3 = transformFromTyped.LocalPose;
             ret.LocalPose = ((Microsoft.Robotics.PhysicalModel.Proxy.Pose)(Microsoft_Robotics_PhysicalModel_Proxy_Pose_TO_Microsoft_Robotics_PhysicalModel_Proxy_Pose0(transformFromTransformFromFieldTyped3)));
             ret.TextureFileName = transformFromTyped.TextureFileName;
-            Microsoft.Robotics.PhysicalModel.Vector4 transformFromTransformFromFieldTyped4 = ((Microsoft.Robotics.PhysicalModel.Vector4)(transformFromTyped.DiffuseColor));
+            Microsoft.Robotics.PhysicalModel.Vector4 transformFromTransformFromFieldTyped4 = transformFromTyped.DiffuseColor;
             ret.DiffuseColor = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector4)(Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector40(transformFromTransformFromFieldTyped4)));
             ret.EnableContactNotifications = transformFromTyped.EnableContactNotifications;
-            Microsoft.Robotics.Simulation.Physics.ContactNotificationFilter transformFromTransformFromFieldTyped5 = ((Microsoft.Robotics.Simulation.Physics.ContactNotificationFilter)(transformFromTyped.ContactFilter));
+            Microsoft.Robotics.Simulation.Physics.ContactNotificationFilter transformFromTransformFromFieldTyped5 = transformFromTyped.ContactFilter;
             if ((transformFromTransformFromFieldTyped5 != null))
             {
                 ret.ContactFilter = ((Microsoft.Robotics.Simulation.Physics.Proxy.ContactNotificationFilter)(Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter0(transformFromTransformFromFieldTyped5)));
@@ -148,7 +148,7 @@ namespace Dss.Transforms.TransformCS
             ret.MeshEntityType = transformFromTyped.MeshEntityType;
             ret.Flags = transformFromTyped.Flags;
             ret.ChildCount = transformFromTyped.ChildCount;
-            Microsoft.Robotics.PhysicalModel.Joint transformFromTransformFromFieldTyped = ((Microsoft.Robotics.PhysicalModel.Joint)(transformFromTyped.ParentJoint));
+            Microsoft.Robotics.PhysicalModel.Joint transformFromTransformFromFieldTyped = transformFromTyped.ParentJoint;
             // There is no else branch, so a null joint leaves ret.ParentJoint untouched.
             if ((transformFromTransformFromFieldTyped != null))
             {
@@ -156,7 +156,7 @@ namespace Dss.Transforms.TransformCS
             }
             ret.ReferenceFrame = transformFromTyped.ReferenceFrame;
             ret.ServiceContract = transformFromTyped.ServiceContract;
-            System.Collections.Generic.List<string> transformFromTransformFromFieldTyped0 = ((System.Collections.Generic.List<string>)(transformFromTyped.EmbeddedResourceAssemblies));
+            System.Collections.Generic.List<string> transformFromTransformFromFieldTyped0 = transformFromTyped.EmbeddedResourceAssemblies;
             // A new list is built so the proxy does not alias the simulator's list. With a null
             // source, the proxy field keeps its constructor value.
             if ((transformFromTransformFromFieldTyped0 != null))
@@ -168,13 +168,13 @@ namespace Dss.Transforms.TransformCS
                 transformFromTransformFromFieldTypedComplexGeneric0.AddRange(transformFromTransformFromFieldTyped0);
                 ret.EmbeddedResourceAssemblies = transformFromTransformFromFieldTypedComplexGeneric0;
             }
-            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped1 = ((Microsoft.Robotics.PhysicalModel.Vector3)(transformFromTyped.MeshScale));
+            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped1 = transformFromTyped.MeshScale;
             ret.MeshScale = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(transformFromTransformFromFieldTyped1)));
-            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped2 = ((Microsoft.Robotics.PhysicalModel.Vector3)(transformFromTyped.MeshRotation));
+            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped2 = transformFromTyped.MeshRotation;
             ret.MeshRotation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(transformFromTransformFromFieldTyped2)));
-            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped3 = ((Microsoft.Robotics.PhysicalModel.Vector3)(transformFromTyped.MeshTranslation));
+            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped3 = transformFromTyped.MeshTranslation;
             ret.MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(transformFromTransformFromFieldTyped3)));
-            Microsoft.Robotics.Simulation.EntityState transformFromTransformFromFieldTyped4 = ((Microsoft.Robotics.Simulation.EntityState)(transformFromTyped.State));
+            Microsoft.Robotics.Simulation.EntityState transformFromTransformFromFieldTyped4 = transformFromTyped.State;
             // A null State leaves ret.State at its default. This differs from the
             // proxy-to-simulator direction, which writes null.
             if ((transformFromTransformFromFieldTyped4 != null))
@@ -265,7 +265,7 @@ namespace Dss.Transforms.TransformCS
             Microsoft.Robotics.Simulation.Engine.WheelEntity transformFromTyped = ((Microsoft.Robotics.Simulation.Engine.WheelEntity)(transformFrom));
             
             // Transform
-            Microsoft.Robotics.Simulation.Physics.WheelShape transformFromWheelShapeFieldTyped = ((Microsoft.Robotics.Simulation.Physics.WheelShape)(transformFromTyped.WheelShape));
+            Microsoft.Robotics.Simulation.Physics.WheelShape transformFromWheelShapeFieldTyped = transformFromTyped.WheelShape;
             // When the wheel has no shape, ret.WheelShape is left unassigned rather than set to
             // null.
             if ((transformFromWheelShapeFieldTyped != null))
@@ -275,14 +275,14 @@ namespace Dss.Transforms.TransformCS
             ret.Rotations = transformFromTyped.Rotations;
             ret.Flags = transformFromTyped.Flags;
             ret.ChildCount = transformFromTyped.ChildCount;
-            Microsoft.Robotics.PhysicalModel.Joint transformFromTransformFromFieldTyped = ((Microsoft.Robotics.PhysicalModel.Joint)(transformFromTyped.ParentJoint));
+            Microsoft.Robotics.PhysicalModel.Joint transformFromTransformFromFieldTyped = transformFromTyped.ParentJoint;
             if ((transformFromTransformFromFieldTyped != null))
             {
                 ret.ParentJoint = ((Microsoft.Robotics.PhysicalModel.Proxy.Joint)(Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint0(transformFromTransformFromFieldTyped)));
             }
             ret.ReferenceFrame = transformFromTyped.ReferenceFrame;
             ret.ServiceContract = transformFromTyped.ServiceContract;
-            System.Collections.Generic.List<string> transformFromTransformFromFieldTyped0 = ((System.Collections.Generic.List<string>)(transformFromTyped.EmbeddedResourceAssemblies));
+            System.Collections.Generic.List<string> transformFromTransformFromFieldTyped0 = transformFromTyped.EmbeddedResourceAssemblies;
             // A new list is built so the proxy and the simulator entity never hold the same list
             // instance.
             if ((transformFromTransformFromFieldTyped0 != null))
@@ -292,13 +292,13 @@ namespace Dss.Transforms.TransformCS
                 transformFromTransformFromFieldTypedComplexGeneric0.AddRange(transformFromTransformFromFieldTyped0);
                 ret.EmbeddedResourceAssemblies = transformFromTransformFromFieldTypedComplexGeneric0;
             }
-            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped1 = ((Microsoft.Robotics.PhysicalModel.Vector3)(transformFromTyped.MeshScale));
+            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped1 = transformFromTyped.MeshScale;
             ret.MeshScale = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(transformFromTransformFromFieldTyped1)));
-            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped2 = ((Microsoft.Robotics.PhysicalModel.Vector3)(transformFromTyped.MeshRotation));
+            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped2 = transformFromTyped.MeshRotation;
             ret.MeshRotation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(transformFromTransformFromFieldTyped2)));
-            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped3 = ((Microsoft.Robotics.PhysicalModel.Vector3)(transformFromTyped.MeshTranslation));
+            Microsoft.Robotics.PhysicalModel.Vector3 transformFromTransformFromFieldTyped3 = transformFromTyped.MeshTranslation;
             ret.MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(transformFromTransformFromFieldTyped3)));
-            Microsoft.Robotics.Simulation.EntityState transformFromTransformFromFieldTyped4 = ((Microsoft.Robotics.Simulation.EntityState)(transformFromTyped.State));
+            Microsoft.Robotics.Simulation.EntityState transformFromTransformFromFieldTyped4 = transformFromTyped.State;
             // With no else branch, a null State leaves the proxy's default value.
             if ((transformFromTransformFromFieldTyped4 != null))
             {
@@ -345,7 +345,7 @@ namespace Dss.Transforms.TransformCS
             Microsoft.Robotics.Simulation.Physics.WheelShape transformFromTyped = ((Microsoft.Robotics.Simulation.Physics.WheelShape)(transformFrom));
             
             // Transform
-            Microsoft.Robotics.Simulation.Physics.WheelShapeProperties transformFromWheelStateFieldTyped = ((Microsoft.Robotics.Simulation.Physics.WheelShapeProperties)(transformFromTyped.WheelState));
+            Microsoft.Robotics.Simulation.Physics.WheelShapeProperties transformFromWheelStateFieldTyped = transformFromTyped.WheelState;
             // A null WheelState leaves the proxy field at its constructor value.
             if ((transformFromWheelStateFieldTyped != null))
             {

@@ -23,7 +23,7 @@ transformTo.ChildCount = value.ChildCount;
 if (value.ParentJoint != null) {
   transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Joint) Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint(value.ParentJoint);
 } else {
-  transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Joint) null;
+  transformTo.ParentJoint = null;
 }
 transformTo.ReferenceFrame = value.ReferenceFrame;
 transformTo.ServiceContract = value.ServiceContract;
@@ -34,7 +34,7 @@ if (value.EmbeddedResourceAssemblies != null) {
     List<string> resultEmbeddedResourceAssembliesTemp = new List<string>(resultEmbeddedResourceAssembliesSize);
     resultEmbeddedResourceAssembliesTemp.AddRange(value.EmbeddedResourceAssemblies);transformTo.EmbeddedResourceAssemblies = resultEmbeddedResourceAssembliesTemp;
 } else {
-  transformTo.EmbeddedResourceAssemblies = (List<string>) null;
+  transformTo.EmbeddedResourceAssemblies = null;
 }
 // The three mesh vectors are converted with no null test.
 transformTo.MeshScale = (Microsoft.Robotics.PhysicalModel.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(value.MeshScale);

@@ -93,7 +93,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.RightWheel = ((Microsoft.Robotics.Simulation.Engine.WheelEntity)(null));
+                target.RightWheel = null;
             }
             if ((source.LeftWheel != null))
             {
@@ -101,7 +101,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.LeftWheel = ((Microsoft.Robotics.Simulation.Engine.WheelEntity)(null));
+                target.LeftWheel = null;
             }
             if ((source.backWheel != null))
             {
@@ -109,7 +109,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.backWheel = ((Microsoft.Robotics.Simulation.Engine.WheelEntity)(null));
+                target.backWheel = null;
             }
             if ((source.frontWheel != null))
             {
@@ -117,7 +117,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.frontWheel = ((Microsoft.Robotics.Simulation.Engine.WheelEntity)(null));
+                target.frontWheel = null;
             }
             if ((source.conveMeshShape != null))
             {
@@ -125,7 +125,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.conveMeshShape = ((Microsoft.Robotics.Simulation.Physics.ConvexMeshShape)(null));
+                target.conveMeshShape = null;
             }
             // A null list stays null rather than becoming an empty list, so callers can still tell
             // "no chassis shapes" from "zero chassis shapes".
@@ -155,7 +155,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.chassisShapes = ((System.Collections.Generic.List<Microsoft.Robotics.Simulation.Physics.BoxShape>)(null));
+                target.chassisShapes = null;
             }
             if ((source.CasterWheelShape != null))
             {
@@ -163,7 +163,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.CasterWheelShape = ((Microsoft.Robotics.Simulation.Physics.SphereShape)(null));
+                target.CasterWheelShape = null;
             }
             target.RotateDegreesAngleThreshold = source.RotateDegreesAngleThreshold;
             target.MaxSpeed = source.MaxSpeed;
@@ -176,7 +176,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.ParentJoint = ((Microsoft.Robotics.PhysicalModel.Joint)(null));
+                target.ParentJoint = null;
             }
             target.ReferenceFrame = source.ReferenceFrame;
             target.ServiceContract = source.ServiceContract;
@@ -189,7 +189,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.EmbeddedResourceAssemblies = ((System.Collections.Generic.List<System.String>)(null));
+                target.EmbeddedResourceAssemblies = null;
             }
             // MeshScale, MeshRotation and MeshTranslation are passed to the converter without a
             // null check.
@@ -329,7 +329,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.BoxShape = ((Microsoft.Robotics.Simulation.Physics.BoxShape)(null));
+                target.BoxShape = null;
             }
             if ((source.SphereShape != null))
             {
@@ -337,7 +337,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.SphereShape = ((Microsoft.Robotics.Simulation.Physics.SphereShape)(null));
+                target.SphereShape = null;
             }
             if ((source.CapsuleShape != null))
             {
@@ -345,7 +345,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.CapsuleShape = ((Microsoft.Robotics.Simulation.Physics.CapsuleShape)(null));
+                target.CapsuleShape = null;
             }
             target.Flags = source.Flags;
             target.ChildCount = source.ChildCount;
@@ -357,7 +357,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.ParentJoint = ((Microsoft.Robotics.PhysicalModel.Joint)(null));
+                target.ParentJoint = null;
             }
             target.ReferenceFrame = source.ReferenceFrame;
             target.ServiceContract = source.ServiceContract;
@@ -372,7 +372,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                target.EmbeddedResourceAssemblies = ((System.Collections.Generic.List<System.String>)(null));
+                target.EmbeddedResourceAssemblies = null;
             }
             target.MeshScale = ((Microsoft.Robotics.PhysicalModel.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(source.MeshScale)));
             target.MeshRotation = ((Microsoft.Robotics.PhysicalModel.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(source.MeshRotation)));

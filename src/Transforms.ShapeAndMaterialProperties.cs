@@ -74,7 +74,7 @@ namespace Dss.Transforms.TransformCS
 
             myShapeProperties.Name = myOriginalProxyShapeProperties.Name;
             myShapeProperties.ShapeId = myOriginalProxyShapeProperties.ShapeId;
-            myShapeProperties.Dimensions = (Microsoft.Robotics.PhysicalModel.Vector3)Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3((object)myOriginalProxyShapeProperties.Dimensions);
+            myShapeProperties.Dimensions = (Microsoft.Robotics.PhysicalModel.Vector3)Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(myOriginalProxyShapeProperties.Dimensions);
             myShapeProperties.Radius = myOriginalProxyShapeProperties.Radius;
             if (myOriginalProxyShapeProperties.Material != null)
             {
@@ -104,9 +104,9 @@ namespace Dss.Transforms.TransformCS
                 // A null proxy Advanced block is carried over as null.
                 myShapeProperties.Advanced = null;
             }
-            myShapeProperties.LocalPose = (Microsoft.Robotics.PhysicalModel.Pose)Microsoft_Robotics_PhysicalModel_Proxy_Pose_TO_Microsoft_Robotics_PhysicalModel_Proxy_Pose((object)myOriginalProxyShapeProperties.LocalPose);
+            myShapeProperties.LocalPose = (Microsoft.Robotics.PhysicalModel.Pose)Microsoft_Robotics_PhysicalModel_Proxy_Pose_TO_Microsoft_Robotics_PhysicalModel_Proxy_Pose(myOriginalProxyShapeProperties.LocalPose);
             myShapeProperties.TextureFileName = myOriginalProxyShapeProperties.TextureFileName;
-            myShapeProperties.DiffuseColor = (Microsoft.Robotics.PhysicalModel.Vector4)Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector4((object)myOriginalProxyShapeProperties.DiffuseColor);
+            myShapeProperties.DiffuseColor = (Microsoft.Robotics.PhysicalModel.Vector4)Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector4(myOriginalProxyShapeProperties.DiffuseColor);
             myShapeProperties.EnableContactNotifications = myOriginalProxyShapeProperties.EnableContactNotifications;
             if (myOriginalProxyShapeProperties.ContactFilter != null)
             {

@@ -37,7 +37,7 @@ namespace Dss.Transforms.TransformCS
             // ending in "0" are the ones used for this direction.
             Microsoft.Robotics.PhysicalModel.Joint _joint;
             _joint = ((Microsoft.Robotics.PhysicalModel.Joint)(((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_RE_Speaker0)).ParentJoint));
-            if ((object)_joint != null)
+            if (_joint != null)
             {
                 ((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_RE_Speaker)).ParentJoint = ((Microsoft.Robotics.PhysicalModel.Proxy.Joint)(Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint0(_joint)));
             }
@@ -47,7 +47,7 @@ namespace Dss.Transforms.TransformCS
             // never shares the entity's list. Later changes to one list do not show in the other.
             System.Collections.Generic.List<string> _list;
             _list = ((System.Collections.Generic.List<string>)(((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_RE_Speaker0)).EmbeddedResourceAssemblies));
-            if ((object)_list != null)
+            if (_list != null)
             {
                 int _int;
                 _int = ((int)(_list.Count));
@@ -63,7 +63,7 @@ namespace Dss.Transforms.TransformCS
             // but the joint, the state and the list are guarded before their helpers are called.
             Microsoft.Robotics.Simulation.EntityState _entityState;
             _entityState = ((Microsoft.Robotics.Simulation.EntityState)(((Microsoft.Robotics.Simulation.Entity)(_RE_Speaker0)).State));
-            if ((object)_entityState != null)
+            if (_entityState != null)
             {
                 ((Microsoft.Robotics.Simulation.Proxy.Entity)(_RE_Speaker)).State = ((Microsoft.Robotics.Simulation.Proxy.EntityState)(Microsoft_Robotics_Simulation_Proxy_EntityState_TO_Microsoft_Robotics_Simulation_Proxy_EntityState0(_entityState)));
             }
@@ -86,13 +86,13 @@ namespace Dss.Transforms.TransformCS
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).ChildCount = ((int)(((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity0)).ChildCount));
             // A null parent joint is written as null rather than skipped, so the new entity never
             // keeps a constructor-supplied joint.
-            if ((object)((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity0)).ParentJoint != null)
+            if (((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity0)).ParentJoint != null)
             {
                 ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).ParentJoint = ((Microsoft.Robotics.PhysicalModel.Joint)(Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint(((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity0)).ParentJoint)));
             }
             else
             {
-                ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).ParentJoint = ((Microsoft.Robotics.PhysicalModel.Joint)(null));
+                ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).ParentJoint = null;
             }
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).ReferenceFrame = ((System.String)(((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity0)).ReferenceFrame));
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).ServiceContract = ((System.String)(((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity0)).ServiceContract));
@@ -109,14 +109,14 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).EmbeddedResourceAssemblies = ((System.Collections.Generic.List<string>)(null));
+                ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).EmbeddedResourceAssemblies = null;
             }
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).MeshScale = ((Microsoft.Robotics.PhysicalModel.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity0)).MeshScale)))));
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).MeshRotation = ((Microsoft.Robotics.PhysicalModel.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity0)).MeshRotation)))));
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity)).MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity0)).MeshTranslation)))));
             // The state is converted only when present; a message without one leaves the entity
             // with a null state.
-            if ((object)((Microsoft.Robotics.Simulation.Proxy.Entity)(_viewUpdateEntity0)).State != null)
+            if (((Microsoft.Robotics.Simulation.Proxy.Entity)(_viewUpdateEntity0)).State != null)
             {
                 ((Microsoft.Robotics.Simulation.Entity)(_viewUpdateEntity)).State = ((Microsoft.Robotics.Simulation.EntityState)(Microsoft_Robotics_Simulation_Proxy_EntityState_TO_Microsoft_Robotics_Simulation_Proxy_EntityState(((Microsoft.Robotics.Simulation.Proxy.Entity)(_viewUpdateEntity0)).State)));
             }
@@ -142,7 +142,7 @@ namespace Dss.Transforms.TransformCS
             ((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity)).ChildCount = ((int)(((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity0)).ChildCount));
             Microsoft.Robotics.PhysicalModel.Joint _joint;
             _joint = ((Microsoft.Robotics.PhysicalModel.Joint)(((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity0)).ParentJoint));
-            if ((object)_joint != null)
+            if (_joint != null)
             {
                 ((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity)).ParentJoint = ((Microsoft.Robotics.PhysicalModel.Proxy.Joint)(Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint0(_joint)));
             }
@@ -152,7 +152,7 @@ namespace Dss.Transforms.TransformCS
             // entity's own assembly list.
             System.Collections.Generic.List<string> _list;
             _list = ((System.Collections.Generic.List<string>)(((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity0)).EmbeddedResourceAssemblies));
-            if ((object)_list != null)
+            if (_list != null)
             {
                 int _int;
                 _int = ((int)(_list.Count));
@@ -166,7 +166,7 @@ namespace Dss.Transforms.TransformCS
             ((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_viewUpdateEntity)).MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Proxy.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(((Microsoft.Robotics.PhysicalModel.Vector3)(((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_viewUpdateEntity0)).MeshTranslation)))));
             Microsoft.Robotics.Simulation.EntityState _entityState;
             _entityState = ((Microsoft.Robotics.Simulation.EntityState)(((Microsoft.Robotics.Simulation.Entity)(_viewUpdateEntity0)).State));
-            if ((object)_entityState != null)
+            if (_entityState != null)
             {
                 ((Microsoft.Robotics.Simulation.Proxy.Entity)(_viewUpdateEntity)).State = ((Microsoft.Robotics.Simulation.Proxy.EntityState)(Microsoft_Robotics_Simulation_Proxy_EntityState_TO_Microsoft_Robotics_Simulation_Proxy_EntityState0(_entityState)));
             }
@@ -234,7 +234,7 @@ namespace Dss.Transforms.TransformCS
             {
                 // A missing gem list stays null on the entity rather than becoming an empty list,
                 // so readers of RedA_FoundGems must allow for null.
-                _tM_Scoreboard.RedA_FoundGems = ((System.Collections.Generic.List<CS.Rescue.Lib.GemType>)(null));
+                _tM_Scoreboard.RedA_FoundGems = null;
             }
             if (_tM_Scoreboard0.BlueA_FoundGems != null)
             {
@@ -254,7 +254,7 @@ namespace Dss.Transforms.TransformCS
             else
             {
                 // As with RedA, a null BlueA list maps to null.
-                _tM_Scoreboard.BlueA_FoundGems = ((System.Collections.Generic.List<CS.Rescue.Lib.GemType>)(null));
+                _tM_Scoreboard.BlueA_FoundGems = null;
             }
             if (_tM_Scoreboard0.RedB_FoundGems != null)
             {
@@ -274,7 +274,7 @@ namespace Dss.Transforms.TransformCS
             else
             {
                 // A null RedB list maps to null.
-                _tM_Scoreboard.RedB_FoundGems = ((System.Collections.Generic.List<CS.Rescue.Lib.GemType>)(null));
+                _tM_Scoreboard.RedB_FoundGems = null;
             }
             if (_tM_Scoreboard0.BlueB_FoundGems != null)
             {
@@ -294,7 +294,7 @@ namespace Dss.Transforms.TransformCS
             else
             {
                 // A null BlueB list maps to null.
-                _tM_Scoreboard.BlueB_FoundGems = ((System.Collections.Generic.List<CS.Rescue.Lib.GemType>)(null));
+                _tM_Scoreboard.BlueB_FoundGems = null;
             }
             // Times and field type are copied as Int32 with no range check.
             _tM_Scoreboard.CurTime = ((System.Int32)(_tM_Scoreboard0.CurTime));
@@ -302,26 +302,26 @@ namespace Dss.Transforms.TransformCS
             _tM_Scoreboard.FieldType = ((System.Int32)(_tM_Scoreboard0.FieldType));
             // The mesh shape goes through its own helper, which is called only when the message
             // carries a shape. Otherwise the entity's shape is set to null.
-            if ((object)_tM_Scoreboard0.TriangleMeshShape != null)
+            if (_tM_Scoreboard0.TriangleMeshShape != null)
             {
                 ((Microsoft.Robotics.Simulation.Engine.TriangleMeshEnvironmentEntity)(_tM_Scoreboard)).TriangleMeshShape = ((Microsoft.Robotics.Simulation.Physics.TriangleMeshShape)(Microsoft_Robotics_Simulation_Physics_Proxy_TriangleMeshShape_TO_Microsoft_Robotics_Simulation_Physics_Proxy_TriangleMeshShape(_tM_Scoreboard0.TriangleMeshShape)));
             }
             else
             {
-                ((Microsoft.Robotics.Simulation.Engine.TriangleMeshEnvironmentEntity)(_tM_Scoreboard)).TriangleMeshShape = ((Microsoft.Robotics.Simulation.Physics.TriangleMeshShape)(null));
+                ((Microsoft.Robotics.Simulation.Engine.TriangleMeshEnvironmentEntity)(_tM_Scoreboard)).TriangleMeshShape = null;
             }
             ((Microsoft.Robotics.Simulation.Engine.MeshEntity)(_tM_Scoreboard)).MeshEntityType = ((Microsoft.Robotics.Simulation.Engine.MeshEntityType)(_tM_Scoreboard0.MeshEntityType));
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).Flags = ((Microsoft.Robotics.Simulation.Engine.VisualEntityProperties)(_tM_Scoreboard0.Flags));
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).ChildCount = ((int)(_tM_Scoreboard0.ChildCount));
             // The parent joint, embedded-assembly list and state below follow the same
             // null-through rule as in the ViewUpdateEntity conversion.
-            if ((object)_tM_Scoreboard0.ParentJoint != null)
+            if (_tM_Scoreboard0.ParentJoint != null)
             {
                 ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).ParentJoint = ((Microsoft.Robotics.PhysicalModel.Joint)(Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint(_tM_Scoreboard0.ParentJoint)));
             }
             else
             {
-                ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).ParentJoint = ((Microsoft.Robotics.PhysicalModel.Joint)(null));
+                ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).ParentJoint = null;
             }
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).ReferenceFrame = ((System.String)(_tM_Scoreboard0.ReferenceFrame));
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).ServiceContract = ((System.String)(_tM_Scoreboard0.ServiceContract));
@@ -338,13 +338,13 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).EmbeddedResourceAssemblies = ((System.Collections.Generic.List<string>)(null));
+                ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).EmbeddedResourceAssemblies = null;
             }
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).MeshScale = ((Microsoft.Robotics.PhysicalModel.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(_tM_Scoreboard0.MeshScale)));
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).MeshRotation = ((Microsoft.Robotics.PhysicalModel.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(_tM_Scoreboard0.MeshRotation)));
             ((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard)).MeshTranslation = ((Microsoft.Robotics.PhysicalModel.Vector3)(Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(_tM_Scoreboard0.MeshTranslation)));
             // A scoreboard with no state in the message ends up with a null State.
-            if ((object)_tM_Scoreboard0.State != null)
+            if (_tM_Scoreboard0.State != null)
             {
                 ((Microsoft.Robotics.Simulation.Entity)(_tM_Scoreboard)).State = ((Microsoft.Robotics.Simulation.EntityState)(Microsoft_Robotics_Simulation_Proxy_EntityState_TO_Microsoft_Robotics_Simulation_Proxy_EntityState(_tM_Scoreboard0.State)));
             }
@@ -391,7 +391,7 @@ namespace Dss.Transforms.TransformCS
             // unassigned.
             System.Collections.Generic.List<CS.Rescue.Lib.GemType> _list;
             _list = ((System.Collections.Generic.List<CS.Rescue.Lib.GemType>)(_tM_Scoreboard0.RedA_FoundGems));
-            if ((object)_list != null)
+            if (_list != null)
             {
                 // The count is read once; the source list must not change during the loop. An
                 // empty list gives an empty proxy list.
@@ -413,7 +413,7 @@ namespace Dss.Transforms.TransformCS
             // left unassigned when the source is null.
             System.Collections.Generic.List<CS.Rescue.Lib.GemType> _list1;
             _list1 = ((System.Collections.Generic.List<CS.Rescue.Lib.GemType>)(_tM_Scoreboard0.BlueA_FoundGems));
-            if ((object)_list1 != null)
+            if (_list1 != null)
             {
                 int _int0;
                 _int0 = ((int)(_list1.Count));
@@ -431,7 +431,7 @@ namespace Dss.Transforms.TransformCS
             // The RedB gems follow the same rule as RedA.
             System.Collections.Generic.List<CS.Rescue.Lib.GemType> _list3;
             _list3 = ((System.Collections.Generic.List<CS.Rescue.Lib.GemType>)(_tM_Scoreboard0.RedB_FoundGems));
-            if ((object)_list3 != null)
+            if (_list3 != null)
             {
                 int _int1;
                 _int1 = ((int)(_list3.Count));
@@ -449,7 +449,7 @@ namespace Dss.Transforms.TransformCS
             // The BlueB gems follow the same rule as RedA.
             System.Collections.Generic.List<CS.Rescue.Lib.GemType> _list5;
             _list5 = ((System.Collections.Generic.List<CS.Rescue.Lib.GemType>)(_tM_Scoreboard0.BlueB_FoundGems));
-            if ((object)_list5 != null)
+            if (_list5 != null)
             {
                 int _int2;
                 _int2 = ((int)(_list5.Count));
@@ -472,7 +472,7 @@ namespace Dss.Transforms.TransformCS
             // when it is present.
             Microsoft.Robotics.Simulation.Physics.TriangleMeshShape _triangleMeshShape;
             _triangleMeshShape = ((Microsoft.Robotics.Simulation.Physics.TriangleMeshShape)(((Microsoft.Robotics.Simulation.Engine.TriangleMeshEnvironmentEntity)(_tM_Scoreboard0)).TriangleMeshShape));
-            if ((object)_triangleMeshShape != null)
+            if (_triangleMeshShape != null)
             {
                 ((Microsoft.Robotics.Simulation.Engine.Proxy.TriangleMeshEnvironmentEntity)(_tM_Scoreboard)).TriangleMeshShape = ((Microsoft.Robotics.Simulation.Physics.Proxy.TriangleMeshShape)(Microsoft_Robotics_Simulation_Physics_Proxy_TriangleMeshShape_TO_Microsoft_Robotics_Simulation_Physics_Proxy_TriangleMeshShape0(_triangleMeshShape)));
             }
@@ -482,7 +482,7 @@ namespace Dss.Transforms.TransformCS
             // A null parent joint is skipped, as in the other conversions toward the message form.
             Microsoft.Robotics.PhysicalModel.Joint _joint;
             _joint = ((Microsoft.Robotics.PhysicalModel.Joint)(((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard0)).ParentJoint));
-            if ((object)_joint != null)
+            if (_joint != null)
             {
                 ((Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)(_tM_Scoreboard)).ParentJoint = ((Microsoft.Robotics.PhysicalModel.Proxy.Joint)(Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint0(_joint)));
             }
@@ -492,7 +492,7 @@ namespace Dss.Transforms.TransformCS
             // share one instance.
             System.Collections.Generic.List<string> _list7;
             _list7 = ((System.Collections.Generic.List<string>)(((Microsoft.Robotics.Simulation.Engine.VisualEntity)(_tM_Scoreboard0)).EmbeddedResourceAssemblies));
-            if ((object)_list7 != null)
+            if (_list7 != null)
             {
                 int _int3;
                 _int3 = ((int)(_list7.Count));
@@ -508,7 +508,7 @@ namespace Dss.Transforms.TransformCS
             // constructor value.
             Microsoft.Robotics.Simulation.EntityState _entityState;
             _entityState = ((Microsoft.Robotics.Simulation.EntityState)(((Microsoft.Robotics.Simulation.Entity)(_tM_Scoreboard0)).State));
-            if ((object)_entityState != null)
+            if (_entityState != null)
             {
                 ((Microsoft.Robotics.Simulation.Proxy.Entity)(_tM_Scoreboard)).State = ((Microsoft.Robotics.Simulation.Proxy.EntityState)(Microsoft_Robotics_Simulation_Proxy_EntityState_TO_Microsoft_Robotics_Simulation_Proxy_EntityState0(_entityState)));
             }

@@ -30,7 +30,7 @@ if (value.CompMax != null) {
     Buffer.BlockCopy(value.CompMax, 0, resultCompMaxTemp, 0, Buffer.ByteLength(value.CompMax));
     transformTo.CompMax = resultCompMaxTemp;
 } else {
-  transformTo.CompMax = (int[]) null;
+  transformTo.CompMax = null;
 }
 if (value.CompMin != null) {
     int resultCompMinSize = value.CompMin.Length;
@@ -38,7 +38,7 @@ if (value.CompMin != null) {
     Buffer.BlockCopy(value.CompMin, 0, resultCompMinTemp, 0, Buffer.ByteLength(value.CompMin));
     transformTo.CompMin = resultCompMinTemp;
 } else {
-  transformTo.CompMin = (int[]) null;
+  transformTo.CompMin = null;
 }
 // String arrays are copied with CopyTo, since BlockCopy rejects arrays that are not primitive. The
 // strings themselves are shared, which is harmless because strings are immutable.
@@ -48,7 +48,7 @@ if (value.CompName != null) {
   value.CompName.CopyTo(resultCompNameTemp, 0);
   transformTo.CompName = resultCompNameTemp;
 } else {
-  transformTo.CompName = (string[]) null;
+  transformTo.CompName = null;
 }
 if (value.CompPicturName != null) {
   int resultCompPicturNameSize = value.CompPicturName.Length;
@@ -56,7 +56,7 @@ if (value.CompPicturName != null) {
   value.CompPicturName.CopyTo(resultCompPicturNameTemp, 0);
   transformTo.CompPicturName = resultCompPicturNameTemp;
 } else {
-  transformTo.CompPicturName = (string[]) null;
+  transformTo.CompPicturName = null;
 }
 transformTo.IntefaceID = value.IntefaceID;
 // A bool takes one byte in the buffer, so ByteLength equals Length here. For example, 4 flags copy
@@ -67,7 +67,7 @@ if (value.bComponent != null) {
     Buffer.BlockCopy(value.bComponent, 0, resultbComponentTemp, 0, Buffer.ByteLength(value.bComponent));
     transformTo.bComponent = resultbComponentTemp;
 } else {
-  transformTo.bComponent = (bool[]) null;
+  transformTo.bComponent = null;
 }
 transformTo.SensorPara_Num = value.SensorPara_Num;
 transformTo.ActuatorPara_Num = value.ActuatorPara_Num;
@@ -81,7 +81,7 @@ transformTo.ChildCount = value.ChildCount;
 if (value.ParentJoint != null) {
   transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Joint) Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint(value.ParentJoint);
 } else {
-  transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Joint) null;
+  transformTo.ParentJoint = null;
 }
 transformTo.ReferenceFrame = value.ReferenceFrame;
 transformTo.ServiceContract = value.ServiceContract;
@@ -92,7 +92,7 @@ if (value.EmbeddedResourceAssemblies != null) {
     List<string> resultEmbeddedResourceAssembliesTemp = new List<string>(resultEmbeddedResourceAssembliesSize);
     resultEmbeddedResourceAssembliesTemp.AddRange(value.EmbeddedResourceAssemblies);transformTo.EmbeddedResourceAssemblies = resultEmbeddedResourceAssembliesTemp;
 } else {
-  transformTo.EmbeddedResourceAssemblies = (List<string>) null;
+  transformTo.EmbeddedResourceAssemblies = null;
 }
 transformTo.MeshScale = (Microsoft.Robotics.PhysicalModel.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(value.MeshScale);
 transformTo.MeshRotation = (Microsoft.Robotics.PhysicalModel.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(value.MeshRotation);

@@ -83,7 +83,7 @@ transformTo.ChildCount = value.ChildCount;
 // non-null joint.
 Microsoft.Robotics.PhysicalModel.Joint __ParentJoint = value.ParentJoint;
 if (__ParentJoint != null) {
-  transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Proxy.Joint) Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint0((Microsoft.Robotics.PhysicalModel.Joint)__ParentJoint);
+  transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Proxy.Joint) Microsoft_Robotics_PhysicalModel_Proxy_Joint_TO_Microsoft_Robotics_PhysicalModel_Proxy_Joint0(__ParentJoint);
 }
 transformTo.ReferenceFrame = value.ReferenceFrame;
 transformTo.ServiceContract = value.ServiceContract;
@@ -96,15 +96,15 @@ if (__EmbeddedResourceAssemblies != null) {
 }
 // The mesh vectors are converted every time, with no null test.
 Microsoft.Robotics.PhysicalModel.Vector3 __MeshScale = value.MeshScale;
-transformTo.MeshScale = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30((Microsoft.Robotics.PhysicalModel.Vector3)__MeshScale);
+transformTo.MeshScale = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(__MeshScale);
 Microsoft.Robotics.PhysicalModel.Vector3 __MeshRotation = value.MeshRotation;
-transformTo.MeshRotation = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30((Microsoft.Robotics.PhysicalModel.Vector3)__MeshRotation);
+transformTo.MeshRotation = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(__MeshRotation);
 Microsoft.Robotics.PhysicalModel.Vector3 __MeshTranslation = value.MeshTranslation;
-transformTo.MeshTranslation = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30((Microsoft.Robotics.PhysicalModel.Vector3)__MeshTranslation);
+transformTo.MeshTranslation = (Microsoft.Robotics.PhysicalModel.Proxy.Vector3) Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(__MeshTranslation);
 Microsoft.Robotics.Simulation.EntityState __State = value.State;
 // When State is null, nothing is assigned.
 if (__State != null) {
-  transformTo.State = (Microsoft.Robotics.Simulation.Proxy.EntityState) Microsoft_Robotics_Simulation_Proxy_EntityState_TO_Microsoft_Robotics_Simulation_Proxy_EntityState0((Microsoft.Robotics.Simulation.EntityState)__State);
+  transformTo.State = (Microsoft.Robotics.Simulation.Proxy.EntityState) Microsoft_Robotics_Simulation_Proxy_EntityState_TO_Microsoft_Robotics_Simulation_Proxy_EntityState0(__State);
 }
 			return transformTo;
 		}

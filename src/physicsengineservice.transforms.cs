@@ -108,7 +108,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.SphereState = (simpe.SphereShapeProperties)null;
+                transformTo.SphereState = null;
             }
             return transformTo;
         }
@@ -148,7 +148,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.Material = (simpe.MaterialProperties)null;
+                transformTo.Material = null;
             }
             if (fromObj.MassDensity != null)
             {
@@ -156,7 +156,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.MassDensity = (simpe.MassDensity)null;
+                transformTo.MassDensity = null;
             }
             if (fromObj.Advanced != null)
             {
@@ -164,7 +164,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.Advanced = (simpe.ShapeAdvancedProperties)null;
+                transformTo.Advanced = null;
             }
             transformTo.LocalPose = (Pose)Microsoft_Robotics_PhysicalModel_Proxy_Pose_TO_Microsoft_Robotics_PhysicalModel_Proxy_Pose(fromObj.LocalPose);
             transformTo.TextureFileName = fromObj.TextureFileName;
@@ -178,7 +178,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.ContactFilter = (simpe.ContactNotificationFilter)null;
+                transformTo.ContactFilter = null;
             }
             return transformTo;
         }
@@ -247,7 +247,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.ParentJoint = (Microsoft.Robotics.PhysicalModel.Joint)null;
+                transformTo.ParentJoint = null;
             }
             transformTo.ReferenceFrame = fromObj.ReferenceFrame;
             transformTo.ServiceContract = fromObj.ServiceContract;
@@ -264,7 +264,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.EmbeddedResourceAssemblies = (System.Collections.Generic.List<string>)null;
+                transformTo.EmbeddedResourceAssemblies = null;
             }
             transformTo.MeshScale = (Microsoft.Robotics.PhysicalModel.Vector3)Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(fromObj.MeshScale);
             transformTo.MeshRotation = (Microsoft.Robotics.PhysicalModel.Vector3)Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector3(fromObj.MeshRotation);
@@ -275,7 +275,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.State = (Microsoft.Robotics.Simulation.EntityState)null;
+                transformTo.State = null;
             }
             return transformTo;
         }
@@ -337,7 +337,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.State = (Microsoft.Robotics.PhysicalModel.JointProperties)null;
+                transformTo.State = null;
             }
             return transformTo;
         }
@@ -406,7 +406,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.Projection = (Microsoft.Robotics.PhysicalModel.JointProjectionProperties)null;
+                transformTo.Projection = null;
             }
             if (fromObj.Linear != null)
             {
@@ -414,7 +414,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.Linear = (Microsoft.Robotics.PhysicalModel.JointLinearProperties)null;
+                transformTo.Linear = null;
             }
             if (fromObj.Angular != null)
             {
@@ -422,7 +422,7 @@ namespace Dss.Transforms.TransformCS
             }
             else
             {
-                transformTo.Angular = (Microsoft.Robotics.PhysicalModel.JointAngularProperties)null;
+                transformTo.Angular = null;
             }
             return transformTo;
         }
