@@ -7,7 +7,7 @@ namespace Dss.Transforms.TransformCS
 	public partial class Transforms : TransformBase
 	{
 		/// <summary>
-		/// Turns the service-side gem into a new simulation gem. Every field is copied, and the
+		/// Turns the proxy gem into a new service-side gem. Every field is copied, and the
 		/// list and the nested objects get new instances, so changing one object never changes the
 		/// other.
 		/// </summary>

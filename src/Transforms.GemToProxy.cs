@@ -6,7 +6,7 @@ namespace Dss.Transforms.TransformCS
 	public partial class Transforms : TransformBase
 	{
 		/// <summary>
-		/// Turns the simulation gem into a new service-side gem. A null field in the source is
+		/// Turns the service-side gem into a new proxy gem. A null field in the source is
 		/// skipped, not assigned, so the target keeps whatever value the proxy constructor gave it.
 		/// Null is kept only if the constructor leaves that field null.
 		/// </summary>

@@ -7,7 +7,7 @@ namespace Dss.Transforms.TransformCS
 	public partial class Transforms : TransformBase
 	{
 		/// <summary>
-		/// Turns the service-side music player into a new simulation music player. The joint, the
+		/// Turns the proxy music player into a new service-side music player. The joint, the
 		/// list, the vectors and the state become new instances, and the other fields are assigned
 		/// directly.
 		/// </summary>

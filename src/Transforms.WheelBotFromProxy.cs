@@ -7,7 +7,7 @@ namespace Dss.Transforms.TransformCS
 	public partial class Transforms : TransformBase
 	{
 		/// <summary>
-		/// Turns the service-side wheeled robot into a new simulation robot. Scalars are assigned
+		/// Turns the proxy wheeled robot into a new service-side robot. Scalars are assigned
 		/// directly, and each array, the list and the nested objects are copied into new instances.
 		/// </summary>
 		public static object CS_Rescue_Lib_Proxy_WheelBot_Real_TO_CS_Rescue_Lib_WheelBot_Real(object transformFrom)

@@ -7,7 +7,7 @@ namespace Dss.Transforms.TransformCS
 	public partial class Transforms : TransformBase
 	{
 		/// <summary>
-		/// Turns the simulation wheeled robot into a new service-side robot. A null array, list or
+		/// Turns the service-side wheeled robot into a new proxy robot. A null array, list or
 		/// nested object in the source is skipped, so the proxy keeps whatever its constructor set
 		/// for that field.
 		/// </summary>
