@@ -148,13 +148,13 @@ namespace Dss.Transforms.TransformCS
 							if ((((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)fromObject).EmbeddedResourceAssemblies  !=  null))
 							{
 							    int lenEmbeddedResourceAssemblies = ((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)fromObject).EmbeddedResourceAssemblies.Count;
-						        System.Collections.Generic.List <string>tmparrayEmbeddedResourceAssemblies = new System.Collections.Generic.List<string>(lenEmbeddedResourceAssemblies);
+						        System.Collections.Generic.List <string>tmplistEmbeddedResourceAssemblies = new System.Collections.Generic.List<string>(lenEmbeddedResourceAssemblies);
 						        // This builds a new list with the same strings, so adding to or
 						        // removing from one entity's list does not change the other's. The
 						        // strings themselves are shared, which is harmless because strings
 						        // are immutable.
-						        tmparrayEmbeddedResourceAssemblies.AddRange(((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)fromObject).EmbeddedResourceAssemblies);
-								@return.EmbeddedResourceAssemblies = tmparrayEmbeddedResourceAssemblies;
+						        tmplistEmbeddedResourceAssemblies.AddRange(((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)fromObject).EmbeddedResourceAssemblies);
+								@return.EmbeddedResourceAssemblies = tmplistEmbeddedResourceAssemblies;
 							}
 							else
 							{
@@ -242,7 +242,7 @@ namespace Dss.Transforms.TransformCS
 							if ((tmpchassisShapes  !=  null))
 							{
 							    int lenchassisShapes = tmpchassisShapes.Count;
-						        System.Collections.Generic.List <global::Microsoft.Robotics.Simulation.Physics.Proxy.BoxShape> tmpchassisShapesArray = new System.Collections.Generic.List<global::Microsoft.Robotics.Simulation.Physics.Proxy.BoxShape>(lenchassisShapes);
+						        System.Collections.Generic.List <global::Microsoft.Robotics.Simulation.Physics.Proxy.BoxShape> tmpchassisShapesList = new System.Collections.Generic.List<global::Microsoft.Robotics.Simulation.Physics.Proxy.BoxShape>(lenchassisShapes);
 								for(int chsN = 0; (chsN  <  lenchassisShapes); chsN++)
 								{
 									// The element starts as null, so a null source shape adds a
@@ -253,9 +253,9 @@ namespace Dss.Transforms.TransformCS
 									{
 										proxyChassisShape = ((global::Microsoft.Robotics.Simulation.Physics.Proxy.BoxShape)Microsoft_Robotics_Simulation_Physics_Proxy_BoxShape_TO_Microsoft_Robotics_Simulation_Physics_Proxy_BoxShape0(chassisShape));
 									}
-									tmpchassisShapesArray.Add(proxyChassisShape);
+									tmpchassisShapesList.Add(proxyChassisShape);
 								}
-								((global::CS.Rescue.Lib.Proxy.DIY_WheelRobot_Entity)@return).chassisShapes = tmpchassisShapesArray;
+								((global::CS.Rescue.Lib.Proxy.DIY_WheelRobot_Entity)@return).chassisShapes = tmpchassisShapesList;
 							}
 						global::Microsoft.Robotics.Simulation.Physics.SphereShape tmpCasterWheelShape = ((CS.Rescue.Lib.DIY_WheelRobot_Entity)fromObject).CasterWheelShape; 
 							if ((tmpCasterWheelShape  !=  null))
@@ -276,14 +276,14 @@ namespace Dss.Transforms.TransformCS
 							}
 							((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)@return).ReferenceFrame = ((global::Microsoft.Robotics.Simulation.Engine.VisualEntity)fromObject).ReferenceFrame; 
 							((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)@return).ServiceContract = ((global::Microsoft.Robotics.Simulation.Engine.VisualEntity)fromObject).ServiceContract; 
-						System.Collections.Generic.List <string> tmparrayEmbeddedResourceAssemblies = ((global::Microsoft.Robotics.Simulation.Engine.VisualEntity)fromObject).EmbeddedResourceAssemblies; 
-							if ((tmparrayEmbeddedResourceAssemblies  !=  null))
+						System.Collections.Generic.List <string> tmplistEmbeddedResourceAssemblies = ((global::Microsoft.Robotics.Simulation.Engine.VisualEntity)fromObject).EmbeddedResourceAssemblies; 
+							if ((tmplistEmbeddedResourceAssemblies  !=  null))
 							{
-							    int lenEmbeddedResourceAssemblies = tmparrayEmbeddedResourceAssemblies.Count;
+							    int lenEmbeddedResourceAssemblies = tmplistEmbeddedResourceAssemblies.Count;
 						        // A new list is built here too, so the proxy does not share the
 						        // list instance with the live simulator entity.
 						        System.Collections.Generic.List <string> tmpEmbeddedResourceAssemblies = new System.Collections.Generic.List<string>(lenEmbeddedResourceAssemblies);
-						        tmpEmbeddedResourceAssemblies.AddRange(tmparrayEmbeddedResourceAssemblies);
+						        tmpEmbeddedResourceAssemblies.AddRange(tmplistEmbeddedResourceAssemblies);
 								((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)@return).EmbeddedResourceAssemblies = tmpEmbeddedResourceAssemblies;
 							}
 						// The mesh vectors are converted without a null check, matching the other
@@ -334,11 +334,11 @@ namespace Dss.Transforms.TransformCS
 							if ((((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)fromObject).EmbeddedResourceAssemblies  !=  null))
 							{
 							    int lenEmbeddedResourceAssemblies = ((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)fromObject).EmbeddedResourceAssemblies.Count;
-						        System.Collections.Generic.List <string>tmparrayEmbeddedResourceAssemblies = new System.Collections.Generic.List<string>(lenEmbeddedResourceAssemblies);
+						        System.Collections.Generic.List <string>tmplistEmbeddedResourceAssemblies = new System.Collections.Generic.List<string>(lenEmbeddedResourceAssemblies);
 						        // A new list is built, so later changes to the proxy's list do not
 						        // reach the simulator entity.
-						        tmparrayEmbeddedResourceAssemblies.AddRange(((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)fromObject).EmbeddedResourceAssemblies);
-								@return.EmbeddedResourceAssemblies = tmparrayEmbeddedResourceAssemblies;
+						        tmplistEmbeddedResourceAssemblies.AddRange(((global::Microsoft.Robotics.Simulation.Engine.Proxy.VisualEntity)fromObject).EmbeddedResourceAssemblies);
+								@return.EmbeddedResourceAssemblies = tmplistEmbeddedResourceAssemblies;
 							}
 							else
 							{
