@@ -38,7 +38,7 @@ namespace Tests
         public static string CounterpartName(Type type)
         {
             return type.Namespace.EndsWith(".Proxy")
-                ? type.Namespace.Substring(0, type.Namespace.Length - 6) + "." + type.Name
+                ? type.Namespace.Substring(0, type.Namespace.Length - ".Proxy".Length) + "." + type.Name
                 : type.Namespace + ".Proxy." + type.Name;
         }
 
