@@ -87,40 +87,40 @@ namespace Dss.Transforms.TransformCS
             transformTo.InnerRadius = transformFromCasted.InnerRadius; //Copying InnerRadius
             // The property is read once into a local, so the getter runs a single time for both
             // the null test and the conversion.
-            global::Microsoft.Robotics.PhysicalModel.SpringProperties SuspensionValue = transformFromCasted.Suspension; ;
+            global::Microsoft.Robotics.PhysicalModel.SpringProperties SuspensionValue = transformFromCasted.Suspension;
             if (SuspensionValue != null) //Copying Suspension
                  transformTo.Suspension = (global::Microsoft.Robotics.PhysicalModel.Proxy.SpringProperties)Transforms.Microsoft_Robotics_PhysicalModel_Proxy_SpringProperties_TO_Microsoft_Robotics_PhysicalModel_Proxy_SpringProperties0(SuspensionValue); //Complex
             transformTo.SuspensionTravel = transformFromCasted.SuspensionTravel; //Copying SuspensionTravel
             transformTo.Flags = transformFromCasted.Flags; //Copying Flags
             transformTo.AxleSpeed = transformFromCasted.AxleSpeed; //Copying AxleSpeed
-            global::Microsoft.Robotics.PhysicalModel.TireForceFunctionDescription TireLateralForceFunctionValue = transformFromCasted.TireLateralForceFunction; ;
+            global::Microsoft.Robotics.PhysicalModel.TireForceFunctionDescription TireLateralForceFunctionValue = transformFromCasted.TireLateralForceFunction;
             if (TireLateralForceFunctionValue != null) //Copying TireLateralForceFunction
                  transformTo.TireLateralForceFunction = (global::Microsoft.Robotics.PhysicalModel.Proxy.TireForceFunctionDescription)Transforms.Microsoft_Robotics_PhysicalModel_Proxy_TireForceFunctionDescription_TO_Microsoft_Robotics_PhysicalModel_Proxy_TireForceFunctionDescription0(TireLateralForceFunctionValue); //Complex
-            global::Microsoft.Robotics.PhysicalModel.TireForceFunctionDescription TireLongitudalForceFunctionValue = transformFromCasted.TireLongitudalForceFunction; ;
+            global::Microsoft.Robotics.PhysicalModel.TireForceFunctionDescription TireLongitudalForceFunctionValue = transformFromCasted.TireLongitudalForceFunction;
             if (TireLongitudalForceFunctionValue != null) //Copying TireLongitudalForceFunction
                  transformTo.TireLongitudalForceFunction = (global::Microsoft.Robotics.PhysicalModel.Proxy.TireForceFunctionDescription)Transforms.Microsoft_Robotics_PhysicalModel_Proxy_TireForceFunctionDescription_TO_Microsoft_Robotics_PhysicalModel_Proxy_TireForceFunctionDescription0(TireLongitudalForceFunctionValue); //Complex
             transformTo.BrakeTorque = transformFromCasted.BrakeTorque; //Copying BrakeTorque
             transformTo.Name = transformFromCasted.Name; //Copying Name
             transformTo.ShapeId = transformFromCasted.ShapeId; //Copying ShapeId
-            global::Microsoft.Robotics.PhysicalModel.Vector3 DimensionsValue = transformFromCasted.Dimensions; ;
+            global::Microsoft.Robotics.PhysicalModel.Vector3 DimensionsValue = transformFromCasted.Dimensions;
             transformTo.Dimensions = (global::Microsoft.Robotics.PhysicalModel.Proxy.Vector3)Transforms.Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(DimensionsValue); //Complex Synch. Custom?
             transformTo.Radius = transformFromCasted.Radius; //Copying Radius
-            global::Microsoft.Robotics.Simulation.Physics.MaterialProperties MaterialValue = transformFromCasted.Material; ;
+            global::Microsoft.Robotics.Simulation.Physics.MaterialProperties MaterialValue = transformFromCasted.Material;
             if (MaterialValue != null) //Copying Material
                  transformTo.Material = (global::Microsoft.Robotics.Simulation.Physics.Proxy.MaterialProperties)Transforms.Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties0(MaterialValue); //Complex
-            global::Microsoft.Robotics.Simulation.Physics.MassDensity MassDensityValue = transformFromCasted.MassDensity; ;
+            global::Microsoft.Robotics.Simulation.Physics.MassDensity MassDensityValue = transformFromCasted.MassDensity;
             if (MassDensityValue != null) //Copying MassDensity
                  transformTo.MassDensity = (global::Microsoft.Robotics.Simulation.Physics.Proxy.MassDensity)Transforms.Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity0(MassDensityValue); //Complex
-            global::Microsoft.Robotics.Simulation.Physics.ShapeAdvancedProperties AdvancedValue = transformFromCasted.Advanced; ;
+            global::Microsoft.Robotics.Simulation.Physics.ShapeAdvancedProperties AdvancedValue = transformFromCasted.Advanced;
             if (AdvancedValue != null) //Copying Advanced
                  transformTo.Advanced = (global::Microsoft.Robotics.Simulation.Physics.Proxy.ShapeAdvancedProperties)Transforms.Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties0(AdvancedValue); //Complex
-            global::Microsoft.Robotics.PhysicalModel.Pose LocalPoseValue = transformFromCasted.LocalPose; ;
+            global::Microsoft.Robotics.PhysicalModel.Pose LocalPoseValue = transformFromCasted.LocalPose;
             transformTo.LocalPose = (global::Microsoft.Robotics.PhysicalModel.Proxy.Pose)Transforms.Microsoft_Robotics_PhysicalModel_Proxy_Pose_TO_Microsoft_Robotics_PhysicalModel_Proxy_Pose0(LocalPoseValue); //Complex Synch. Custom?
             transformTo.TextureFileName = transformFromCasted.TextureFileName; //Copying TextureFileName
-            global::Microsoft.Robotics.PhysicalModel.Vector4 DiffuseColorValue = transformFromCasted.DiffuseColor; ;
+            global::Microsoft.Robotics.PhysicalModel.Vector4 DiffuseColorValue = transformFromCasted.DiffuseColor;
             transformTo.DiffuseColor = (global::Microsoft.Robotics.PhysicalModel.Proxy.Vector4)Transforms.Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector40(DiffuseColorValue); //Complex Synch. Custom?
             transformTo.EnableContactNotifications = transformFromCasted.EnableContactNotifications; //Copying EnableContactNotifications
-            global::Microsoft.Robotics.Simulation.Physics.ContactNotificationFilter ContactFilterValue = transformFromCasted.ContactFilter; ;
+            global::Microsoft.Robotics.Simulation.Physics.ContactNotificationFilter ContactFilterValue = transformFromCasted.ContactFilter;
             if (ContactFilterValue != null) //Copying ContactFilter
                  transformTo.ContactFilter = (global::Microsoft.Robotics.Simulation.Physics.Proxy.ContactNotificationFilter)Transforms.Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ContactNotificationFilter0(ContactFilterValue); //Complex
             // The caller casts this result to the proxy WheelShapeProperties, matching how the
@@ -185,7 +185,7 @@ namespace Dss.Transforms.TransformCS
         {
             Microsoft.Robotics.Simulation.Physics.Proxy.ConvexMeshShape transformTo = new Microsoft.Robotics.Simulation.Physics.Proxy.ConvexMeshShape();
             Microsoft.Robotics.Simulation.Physics.ConvexMeshShape transformFromCasted = (Microsoft.Robotics.Simulation.Physics.ConvexMeshShape)transformFrom;
-            global::Microsoft.Robotics.Simulation.Physics.ConvexMeshShapeProperties ConvexMeshStateValue = transformFromCasted.ConvexMeshState; ;
+            global::Microsoft.Robotics.Simulation.Physics.ConvexMeshShapeProperties ConvexMeshStateValue = transformFromCasted.ConvexMeshState;
             if (ConvexMeshStateValue != null) //Copying ConvexMeshState
                  transformTo.ConvexMeshState = (global::Microsoft.Robotics.Simulation.Physics.Proxy.ConvexMeshShapeProperties)Transforms.Microsoft_Robotics_Simulation_Physics_Proxy_ConvexMeshShapeProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ConvexMeshShapeProperties0(ConvexMeshStateValue); //Complex
             // Returned as object, so the caller casts it to the proxy ConvexMeshShape.
@@ -250,29 +250,29 @@ namespace Dss.Transforms.TransformCS
             transformTo.ShapeId = transformFromCasted.ShapeId; //Copying ShapeId
             // Read once into a local and then converted unconditionally. The Vector3 converter
             // sees the source value even when it is a default.
-            global::Microsoft.Robotics.PhysicalModel.Vector3 DimensionsValue = transformFromCasted.Dimensions; ;
+            global::Microsoft.Robotics.PhysicalModel.Vector3 DimensionsValue = transformFromCasted.Dimensions;
             transformTo.Dimensions = (global::Microsoft.Robotics.PhysicalModel.Proxy.Vector3)Transforms.Microsoft_Robotics_PhysicalModel_Proxy_Vector3_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector30(DimensionsValue); //Complex Synch. Custom?
             transformTo.Radius = transformFromCasted.Radius; //Copying Radius
             // Material is only converted when present. Otherwise the proxy keeps its constructor
             // value.
-            global::Microsoft.Robotics.Simulation.Physics.MaterialProperties MaterialValue = transformFromCasted.Material; ;
+            global::Microsoft.Robotics.Simulation.Physics.MaterialProperties MaterialValue = transformFromCasted.Material;
             if (MaterialValue != null) //Copying Material
                  transformTo.Material = (global::Microsoft.Robotics.Simulation.Physics.Proxy.MaterialProperties)Transforms.Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MaterialProperties0(MaterialValue); //Complex
-            global::Microsoft.Robotics.Simulation.Physics.MassDensity MassDensityValue = transformFromCasted.MassDensity; ;
+            global::Microsoft.Robotics.Simulation.Physics.MassDensity MassDensityValue = transformFromCasted.MassDensity;
             if (MassDensityValue != null) //Copying MassDensity
                  transformTo.MassDensity = (global::Microsoft.Robotics.Simulation.Physics.Proxy.MassDensity)Transforms.Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity_TO_Microsoft_Robotics_Simulation_Physics_Proxy_MassDensity0(MassDensityValue); //Complex
-            global::Microsoft.Robotics.Simulation.Physics.ShapeAdvancedProperties AdvancedValue = transformFromCasted.Advanced; ;
+            global::Microsoft.Robotics.Simulation.Physics.ShapeAdvancedProperties AdvancedValue = transformFromCasted.Advanced;
             if (AdvancedValue != null) //Copying Advanced
                  transformTo.Advanced = (global::Microsoft.Robotics.Simulation.Physics.Proxy.ShapeAdvancedProperties)Transforms.Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties_TO_Microsoft_Robotics_Simulation_Physics_Proxy_ShapeAdvancedProperties0(AdvancedValue); //Complex
-            global::Microsoft.Robotics.PhysicalModel.Pose LocalPoseValue = transformFromCasted.LocalPose; ;
+            global::Microsoft.Robotics.PhysicalModel.Pose LocalPoseValue = transformFromCasted.LocalPose;
             // LocalPose is always converted, like Dimensions and DiffuseColor, regardless of its
             // contents.
             transformTo.LocalPose = (global::Microsoft.Robotics.PhysicalModel.Proxy.Pose)Transforms.Microsoft_Robotics_PhysicalModel_Proxy_Pose_TO_Microsoft_Robotics_PhysicalModel_Proxy_Pose0(LocalPoseValue); //Complex Synch. Custom?
             transformTo.TextureFileName = transformFromCasted.TextureFileName; //Copying TextureFileName
-            global::Microsoft.Robotics.PhysicalModel.Vector4 DiffuseColorValue = transformFromCasted.DiffuseColor; ;
+            global::Microsoft.Robotics.PhysicalModel.Vector4 DiffuseColorValue = transformFromCasted.DiffuseColor;
             transformTo.DiffuseColor = (global::Microsoft.Robotics.PhysicalModel.Proxy.Vector4)Transforms.Microsoft_Robotics_PhysicalModel_Proxy_Vector4_TO_Microsoft_Robotics_PhysicalModel_Proxy_Vector40(DiffuseColorValue); //Complex Synch. Custom?
             transformTo.EnableContactNotifications = transformFromCasted.EnableContactNotifications; //Copying EnableContactNotifications
-            global::Microsoft.Robotics.Simulation.Physics.ContactNotificationFilter ContactFilterValue = transformFromCasted.ContactFilter; ;
+            global::Microsoft.Robotics.Simulation.Physics.ContactNotificationFilter ContactFilterValue = transformFromCasted.ContactFilter;
             // A null ContactFilter leaves the proxy's default in place. Consumers must not assume
             // null means no filter was set.
             if (ContactFilterValue != null) //Copying ContactFilter
